@@ -1,0 +1,10 @@
+namespace MSHTML
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Void notification with the event object as an interface.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void HTMLInputTextElementEvents2_onlayoutcompleteEventHandler([In, MarshalAs(UnmanagedType.Interface)] IHTMLEventObj pEvtObj);
+}

@@ -1,0 +1,10 @@
+namespace MSHTML
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// No event object; returns bool to cancel the paste.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate bool HTMLInputTextElementEvents_onbeforepasteEventHandler();
+}
