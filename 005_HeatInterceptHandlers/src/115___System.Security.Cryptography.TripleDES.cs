@@ -330,7 +330,7 @@ namespace HeatInterceptHandlers
          paramObjs[0] = methodIntercept;
          paramObjs[1] = rgbKey;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults (CallerMethod1196, "SECURITY", "System.Security.Cryptography.TripleDES.IsWeakKey", paramObjs, typeof( System.Boolean), ref retValue, ref exception);
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults (CallerMethod1196, "SECURITY", "System.Security.Cryptography.TripleDES.IsWeakKey(Byte[])", paramObjs, typeof( System.Boolean), ref retValue, ref exception);
          DotNetReplacementLibrary.EnableNativeInterception ();
 
          if (null != exception)

@@ -87,7 +87,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = rgbIn;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1124 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.DecryptKeyExchange(Byte[])", paramObjs, typeof(byte[]), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1124 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.DecryptKeyExchange(Byte[])", paramObjs, typeof(byte[]), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -159,7 +159,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = key;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1125 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.SetKey(AsymmetricAlgorithm)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1125 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.SetKey(AsymmetricAlgorithm)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -226,7 +226,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = value;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1126 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.set_Parameters(String)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1126 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.set_Parameters(String)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -290,7 +290,7 @@ namespace HeatInterceptHandlers
 			paramObjs[0] = methodIntercept;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1127 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.get_Parameters()", paramObjs, typeof(string), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1127 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.get_Parameters()", paramObjs, typeof(string), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -355,7 +355,7 @@ namespace HeatInterceptHandlers
 			paramObjs[0] = methodIntercept;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1128 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.get_RNG()", paramObjs, typeof(System.Security.Cryptography.RandomNumberGenerator), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1128 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.get_RNG()", paramObjs, typeof(System.Security.Cryptography.RandomNumberGenerator), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -422,7 +422,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = value;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1129 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.set_RNG(RandomNumberGenerator)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1129 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.set_RNG(RandomNumberGenerator)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -486,7 +486,7 @@ namespace HeatInterceptHandlers
 			paramObjs[0] = constructorIntercept;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1130 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.ctor()", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1130 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.ctor()", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -547,7 +547,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = key;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1131 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.ctor(AsymmetricAlgorithm)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1131 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeDeformatter.ctor(AsymmetricAlgorithm)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();

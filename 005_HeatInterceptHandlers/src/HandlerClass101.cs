@@ -76,7 +76,7 @@ namespace HeatInterceptHandlers
 			paramObjs[2] = symAlgType;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1132 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.CreateKeyExchange(Byte[], Type)", paramObjs, typeof(byte[]), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1132 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.CreateKeyExchange(Byte[], Type)", paramObjs, typeof(byte[]), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -146,7 +146,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = rgbData;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1133 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.CreateKeyExchange(Byte[])", paramObjs, typeof(byte[]), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1133 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.CreateKeyExchange(Byte[])", paramObjs, typeof(byte[]), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -213,7 +213,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = key;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1134 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.SetKey(AsymmetricAlgorithm)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1134 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.SetKey(AsymmetricAlgorithm)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -276,7 +276,7 @@ namespace HeatInterceptHandlers
 			paramObjs[0] = methodIntercept;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1135 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.get_Parameters()", paramObjs, typeof(string), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1135 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.get_Parameters()", paramObjs, typeof(string), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -342,7 +342,7 @@ namespace HeatInterceptHandlers
 			paramObjs[0] = methodIntercept;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1136 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.get_Rng()", paramObjs, typeof(System.Security.Cryptography.RandomNumberGenerator), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1136 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.get_Rng()", paramObjs, typeof(System.Security.Cryptography.RandomNumberGenerator), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -409,7 +409,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = value;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1137 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.set_Rng(RandomNumberGenerator)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1137 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.set_Rng(RandomNumberGenerator)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -471,7 +471,7 @@ namespace HeatInterceptHandlers
 			paramObjs[0] = constructorIntercept;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1138 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.ctor()", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1138 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.ctor()", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -532,7 +532,7 @@ namespace HeatInterceptHandlers
 			paramObjs[1] = key;
 			
 			// Replacement test code
-			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1139 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.ctor(AsymmetricAlgorithm)", paramObjs, typeof(void), out retValue, out exception );
+			Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod1139 ), "SECURITY", @"System.Security.Cryptography.RSAPKCS1KeyExchangeFormatter.ctor(AsymmetricAlgorithm)", paramObjs, typeof(void), ref retValue, ref exception );
 			
 			// Restore HEAT interception.
 			Replacement.DotNetReplacementLibrary.EnableNativeInterception();

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 using System.Security;
 using HeatDotNet;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -2,7 +2,7 @@ namespace HeatInterceptHandlers
 {
 	using HeatDotNet;
 	using Replacement;
-	using Replacement.MSCorLibReplacementLibrary;
+	using static Replacement.MSCorLibReplacementLibrary;
 
 	using System;
 	using System.Reflection;

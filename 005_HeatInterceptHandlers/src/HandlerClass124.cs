@@ -1,7 +1,7 @@
 using System;
 using HeatDotNet;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 using HeatInterceptHandlers;
 
 namespace HeatInterceptHandlers

@@ -1,5 +1,4 @@
 using System;
-using HeatDotNet.Reflection;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

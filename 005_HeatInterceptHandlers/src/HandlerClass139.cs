@@ -8,7 +8,7 @@ using System.Security.Policy;
 using System.Security.Permissions;
 
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers
@@ -58,8 +58,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.Invoke(BindingFlags, Binder, Object[], CultureInfo)",
 		    paramObjs, 
 		    typeof(Object), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		// Turned on before the outcome is delivered, so the program under test continues with
 		// interception active whether it gets a value or an exception.
@@ -101,8 +101,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.Invoke(Object, BindingFlags, Binder, Object[], CultureInfo)",
 		    paramObjs, 
 		    typeof(Object), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -130,8 +130,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_Attributes()",
 		    paramObjs, 
 		    typeof(MethodAttributes), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -162,8 +162,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_MethodHandle()",
 		    paramObjs, 
 		    typeof(RuntimeMethodHandle), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -189,8 +189,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetMethodImplementationFlags()",
 		    paramObjs, 
 		    typeof(MethodImplAttributes), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -220,8 +220,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetParameters()",
 		    paramObjs, 
 		    typeof(ParameterInfo[]), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -252,8 +252,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.IsDefined(Type, Boolean)",
 		    paramObjs, 
 		    typeof(Boolean), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -284,8 +284,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetCustomAttributes(Boolean)",
 		    paramObjs, 
 		    typeof(Object[]), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -316,8 +316,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetCustomAttributes(Type, Boolean)",
 		    paramObjs, 
 		    typeof(Object[]), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -346,8 +346,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_ReflectedType()",
 		    paramObjs, 
 		    typeof(Type), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -372,8 +372,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_DeclaringType()",
 		    paramObjs, 
 		    typeof(Type), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -398,8 +398,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_Name()",
 		    paramObjs, 
 		    typeof(String), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -428,8 +428,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.ToString()",
 		    paramObjs, 
 		    typeof(String), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -457,8 +457,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetToken()",
 		    paramObjs, 
 		    typeof(MethodToken), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -491,8 +491,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.DefineParameter(Int32, ParameterAttributes, String)",
 		    paramObjs, 
 		    typeof(ParameterBuilder), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -523,8 +523,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.SetSymCustomAttribute(String, Byte[])",
 		    paramObjs, 
 		    typeof(void), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -547,8 +547,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetILGenerator()",
 		    paramObjs, 
 		    typeof(ILGenerator), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -579,8 +579,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.AddDeclarativeSecurity(SecurityAction, PermissionSet)",
 		    paramObjs, 
 		    typeof(void), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -603,8 +603,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.GetModule()",
 		    paramObjs, 
 		    typeof(Module), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -629,8 +629,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_ReturnType()",
 		    paramObjs, 
 		    typeof(Type), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -655,8 +655,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_Signature()",
 		    paramObjs, 
 		    typeof(String), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -687,8 +687,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.SetCustomAttribute(ConstructorInfo, Byte[])",
 		    paramObjs, 
 		    typeof(void), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -712,8 +712,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.SetCustomAttribute(CustomAttributeBuilder)",
 		    paramObjs, 
 		    typeof(void), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -740,8 +740,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.SetImplementationFlags(MethodImplAttributes)",
 		    paramObjs, 
 		    typeof(void), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -768,8 +768,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.get_InitLocals()",
 		    paramObjs, 
 		    typeof(Boolean), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -799,8 +799,8 @@ namespace HeatInterceptHandlers
 		    "System.Reflection.Emit.ConstructorBuilder.set_InitLocals(Boolean)",
 		    paramObjs, 
 		    typeof(void), // class of return value
-		    out retValue, 
-		    out exception);
+		    ref retValue, 
+		    ref exception);
 		
 		DotNetReplacementLibrary.EnableNativeInterception();
 		
@@ -813,7 +813,7 @@ namespace HeatInterceptHandlers
 	/// count is not 5, it returns false with no result and no exception, without calling the
 	/// original. It returns true once the original has been called, whether it returned or threw.
 	/// </summary>
-	private static Boolean CallerMethod1631(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1631(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		// The length must match the array size built by the handler, so a change to one needs the
 		// same change to the other.
@@ -869,7 +869,7 @@ doneSuccessfully:
 	/// Same steps as CallerMethod1631, but for the six-slot Invoke overload, so the target object
 	/// is the first argument passed on.
 	/// </summary>
-	private static Boolean CallerMethod1632(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1632(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 6)
 			goto doneSuccessfully;
@@ -908,7 +908,7 @@ doneSuccessfully:
 	/// <summary>
 	/// Expects exactly one slot, so the original is called with an empty argument array.
 	/// </summary>
-	private static Boolean CallerMethod1633(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1633(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -944,7 +944,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1634(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1634(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -980,7 +980,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1635(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1635(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1016,7 +1016,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1636(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1636(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1055,7 +1055,7 @@ doneSuccessfully:
 	/// <summary>
 	/// Expects 3 slots, passing attributeType and inherit on to the original.
 	/// </summary>
-	private static Boolean CallerMethod1637(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1637(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 3)
 			goto doneSuccessfully;
@@ -1094,7 +1094,7 @@ doneSuccessfully:
 	/// <summary>
 	/// Expects 2 slots, passing only inherit on to the original.
 	/// </summary>
-	private static Boolean CallerMethod1638(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1638(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 2)
 			goto doneSuccessfully;
@@ -1130,7 +1130,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1639(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1639(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 3)
 			goto doneSuccessfully;
@@ -1166,7 +1166,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1640(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1640(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1202,7 +1202,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1641(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1641(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1238,7 +1238,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1642(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1642(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1274,7 +1274,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1643(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1643(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1310,7 +1310,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1644(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1644(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1349,7 +1349,7 @@ doneSuccessfully:
 	/// <summary>
 	/// Expects 4 slots, passing iSequence, attributes and strParamName on in that order.
 	/// </summary>
-	private static Boolean CallerMethod1645(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1645(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 4)
 			goto doneSuccessfully;
@@ -1389,7 +1389,7 @@ doneSuccessfully:
 	/// For a void original. The Invoke result is not kept, so retValue is always null when this
 	/// method returns.
 	/// </summary>
-	private static Boolean CallerMethod1646(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1646(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 3)
 			goto doneSuccessfully;
@@ -1428,7 +1428,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1647(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1647(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1467,7 +1467,7 @@ doneSuccessfully:
 	/// <summary>
 	/// For a void original with 3 slots; retValue is null on every path.
 	/// </summary>
-	private static Boolean CallerMethod1648(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1648(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 3)
 			goto doneSuccessfully;
@@ -1504,7 +1504,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1649(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1649(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1540,7 +1540,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1650(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1650(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1576,7 +1576,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1651(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1651(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1615,7 +1615,7 @@ doneSuccessfully:
 	/// <summary>
 	/// For a void original with 3 slots: con and binaryAttribute are passed on in that order.
 	/// </summary>
-	private static Boolean CallerMethod1652(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1652(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 3)
 			goto doneSuccessfully;
@@ -1655,7 +1655,7 @@ doneSuccessfully:
 	/// <summary>
 	/// For a void original with 2 slots: only customBuilder is passed on.
 	/// </summary>
-	private static Boolean CallerMethod1653(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1653(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 2)
 			goto doneSuccessfully;
@@ -1695,7 +1695,7 @@ doneSuccessfully:
 	/// <summary>
 	/// For a void original with 2 slots: only the boxed attributes value is passed on.
 	/// </summary>
-	private static Boolean CallerMethod1654(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1654(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 2)
 			goto doneSuccessfully;
@@ -1732,7 +1732,7 @@ doneSuccessfully:
 		return false;
 	}
 	
-	private static Boolean CallerMethod1655(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1655(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 1)
 			goto doneSuccessfully;
@@ -1771,7 +1771,7 @@ doneSuccessfully:
 	/// <summary>
 	/// For the void setter: 2 slots, with the boxed value passed on as the only argument.
 	/// </summary>
-	private static Boolean CallerMethod1656(Object[] paramObjs, out Object retValue, out Exception exception)
+	private static Boolean CallerMethod1656(Object[] paramObjs, ref Object retValue, ref Exception exception)
 	{
 		if (paramObjs.Length != 2)
 			goto doneSuccessfully;

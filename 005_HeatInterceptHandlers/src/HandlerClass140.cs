@@ -2,7 +2,7 @@ using System;
 using HeatDotNet;
 using System.Reflection;
 using System.Reflection.Emit;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {
@@ -70,7 +70,7 @@ namespace HeatInterceptHandlers
             // The method name string identifies this call to the test routine, and
             // typeof(EventToken) gives the expected return type for any value the routine
             // supplies.
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1657), "LIBRARY", "System.Reflection.Emit.EventBuilder.GetEventToken()", objs, typeof(EventToken), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1657), "LIBRARY", "System.Reflection.Emit.EventBuilder.GetEventToken()", objs, typeof(EventToken), ref retObj, ref retException);
             
             // This is switched back on before any rethrow, so interception is restored even when
             // the call fails.
@@ -130,7 +130,7 @@ namespace HeatInterceptHandlers
             objs[1] = mdBuilder;
 
             // retObj is ignored for void members; only retException changes the outcome.
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1658), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetAddOnMethod(MethodBuilder)", objs, typeof(void), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1658), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetAddOnMethod(MethodBuilder)", objs, typeof(void), ref retObj, ref retException);
             
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
                 
@@ -183,7 +183,7 @@ namespace HeatInterceptHandlers
             objs[0] = methodIntercept;
             objs[1] = mdBuilder;
 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1659), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetRemoveOnMethod(MethodBuilder)", objs, typeof(void), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1659), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetRemoveOnMethod(MethodBuilder)", objs, typeof(void), ref retObj, ref retException);
             
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
                 
@@ -236,7 +236,7 @@ namespace HeatInterceptHandlers
             objs[0] = methodIntercept;
             objs[1] = mdBuilder;
 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1660), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetRaiseMethod(MethodBuilder)", objs, typeof(void), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1660), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetRaiseMethod(MethodBuilder)", objs, typeof(void), ref retObj, ref retException);
             
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
                 
@@ -289,7 +289,7 @@ namespace HeatInterceptHandlers
             objs[0] = methodIntercept;
             objs[1] = mdBuilder;
 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1661), "LIBRARY", "System.Reflection.Emit.EventBuilder.AddOtherMethod(MethodBuilder)", objs, typeof(void), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1661), "LIBRARY", "System.Reflection.Emit.EventBuilder.AddOtherMethod(MethodBuilder)", objs, typeof(void), ref retObj, ref retException);
             
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
                 
@@ -346,7 +346,7 @@ namespace HeatInterceptHandlers
             // the same array instance.
             objs[2] = binaryAttribute;
 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1662), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetCustomAttribute(ConstructorInfo, Byte[])", objs, typeof(void), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1662), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetCustomAttribute(ConstructorInfo, Byte[])", objs, typeof(void), ref retObj, ref retException);
             
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
                 
@@ -400,7 +400,7 @@ namespace HeatInterceptHandlers
             objs[0] = methodIntercept;
             objs[1] = customBuilder;
 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1663), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetCustomAttribute(CustomAttributeBuilder)", objs, typeof(void), out retObj, out retException);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1663), "LIBRARY", "System.Reflection.Emit.EventBuilder.SetCustomAttribute(CustomAttributeBuilder)", objs, typeof(void), ref retObj, ref retException);
             
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
                 

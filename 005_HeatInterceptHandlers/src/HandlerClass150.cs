@@ -4,7 +4,7 @@ using System.Reflection.Emit;
 using System.Globalization;
 using HeatDotNet;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

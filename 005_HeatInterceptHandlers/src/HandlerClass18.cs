@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using Replacement;
 using HeatDotNet;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

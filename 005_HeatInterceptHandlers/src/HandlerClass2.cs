@@ -224,8 +224,8 @@ namespace HeatInterceptHandlers
       // to it, since both describe the same original call.
       Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(
           new Replacement.OriginalMethodCaller(CallerMethod52), "TIME", "System.TimeZone.IsDaylightSavingTime(DateTime)",
-          methodParamObjs, typeof(bool), out originalRetValue,
-          out originalException);
+          methodParamObjs, typeof(bool), ref originalRetValue,
+          ref originalException);
     Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
       // A captured original exception is rethrown so the program under test sees the same failure
@@ -256,8 +256,8 @@ namespace HeatInterceptHandlers
 
       Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(
           new Replacement.OriginalMethodCaller(CallerMethod53), "TIME", "System.TimeZone.ToLocalTime(DateTime)",
-          methodParamObjs, typeof(DateTime), out originalRetValue,
-          out originalException);
+          methodParamObjs, typeof(DateTime), ref originalRetValue,
+          ref originalException);
     Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
       if (originalException != null)
@@ -284,8 +284,8 @@ namespace HeatInterceptHandlers
 
       Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(
           new Replacement.OriginalMethodCaller(CallerMethod54), "TIME", "System.TimeZone.ToUniversalTime(DateTime)",
-          methodParamObjs, typeof(DateTime), out originalRetValue,
-          out originalException);
+          methodParamObjs, typeof(DateTime), ref originalRetValue,
+          ref originalException);
     Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
       if (originalException != null)
@@ -312,8 +312,8 @@ namespace HeatInterceptHandlers
 
       Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(
           new Replacement.OriginalMethodCaller(CallerMethod55), "TIME", "System.TimeZone.get_CurrentTimeZone()",
-          methodParamObjs, typeof(TimeZone), out originalRetValue,
-          out originalException);
+          methodParamObjs, typeof(TimeZone), ref originalRetValue,
+          ref originalException);
     Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
       if (originalException != null)
@@ -343,8 +343,8 @@ namespace HeatInterceptHandlers
 
       Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(
           new Replacement.OriginalMethodCaller(CallerMethod56), "TIME", "System.TimeZone.IsDaylightSavingTime(DateTime, DaylightTime)",
-          methodParamObjs, typeof(bool), out originalRetValue,
-          out originalException);
+          methodParamObjs, typeof(bool), ref originalRetValue,
+          ref originalException);
     Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
       if (originalException != null)

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using HeatDotNet;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
 using Replacement;
 using HeatDotNet;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

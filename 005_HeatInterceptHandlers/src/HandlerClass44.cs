@@ -1,7 +1,7 @@
 using System;
 using Replacement;
 using HeatDotNet;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

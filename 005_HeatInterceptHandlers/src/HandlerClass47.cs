@@ -5,7 +5,7 @@ namespace HeatInterceptHandlers
     using System.Security.Permissions;
     using System.Security.Principal;
     using HeatDotNet;
-    using Replacement.MSCorLibReplacementLibrary;
+    using static Replacement.MSCorLibReplacementLibrary;
     using Replacement;
     
     

@@ -3,7 +3,7 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using HeatDotNet;
 using System.Globalization;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 using Replacement;
 
 namespace HeatInterceptHandlers

@@ -1,6 +1,6 @@
 using System;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

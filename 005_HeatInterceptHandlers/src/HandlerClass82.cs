@@ -1,7 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

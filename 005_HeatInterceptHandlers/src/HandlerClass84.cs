@@ -4,7 +4,7 @@ namespace HeatInterceptHandlers
    using System.Runtime.CompilerServices;
    using HeatDotNet;
    using Replacement;
-   using Replacement.MSCorLibReplacementLibrary;
+   using static Replacement.MSCorLibReplacementLibrary;
 
    /// <summary>
    /// Replacement for System.Security.Cryptography.HashAlgorithm.
@@ -33,7 +33,7 @@ namespace HeatInterceptHandlers
          // The runner may call CallerMethod1007 to run the real TransformFinalBlock, or it may
          // supply its own result or error. parameters[0] must stay the MethodInterceptInfo,
          // because the caller method reads it from slot 0 and forwards only the other slots.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1007), "SECURITY", "System.Security.Cryptography.HashAlgorithm.TransformFinalBlock(Byte[], Int32, Int32)", parameters, typeof(byte[]), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1007), "SECURITY", "System.Security.Cryptography.HashAlgorithm.TransformFinalBlock(Byte[], Int32, Int32)", parameters, typeof(byte[]), ref retValue, ref exception);
 
          // Native interception is turned back on before any throw, so it is restored on both the
          // success path and the error path.
@@ -54,7 +54,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1007(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1007(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // The count must match the handler's parameter array: the MethodInterceptInfo plus three
          // arguments, so 4. A return of false means the routine was not run. Both out values are
@@ -126,7 +126,7 @@ namespace HeatInterceptHandlers
          object retValue = null;
          Exception exception = null;
          // The runner expects a boxed int back for this signature.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1008), "SECURITY", "System.Security.Cryptography.HashAlgorithm.TransformBlock(Byte[], Int32, Int32, Byte[], Int32)", parameters, typeof(int), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1008), "SECURITY", "System.Security.Cryptography.HashAlgorithm.TransformBlock(Byte[], Int32, Int32, Byte[], Int32)", parameters, typeof(int), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -143,7 +143,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1008(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1008(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // The expected count is 6: the MethodInterceptInfo plus five TransformBlock arguments.
          if (paramObjs.Length != 6)
@@ -199,7 +199,7 @@ namespace HeatInterceptHandlers
          Exception exception = null;
          // A property getter has only the intercept info in its array, so the array has a single
          // entry.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1009), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_CanReuseTransform()", parameters, typeof(bool), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1009), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_CanReuseTransform()", parameters, typeof(bool), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -215,7 +215,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1009(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1009(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // A getter takes only the MethodInterceptInfo, so exactly 1 entry is expected.
          if (paramObjs.Length != 1)
@@ -268,7 +268,7 @@ namespace HeatInterceptHandlers
          object[] parameters = new object[] {methodIntercept};
          object retValue = null;
          Exception exception = null;
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1010), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_CanTransformMultipleBlocks()", parameters, typeof(bool), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1010), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_CanTransformMultipleBlocks()", parameters, typeof(bool), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -284,7 +284,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1010(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1010(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -336,7 +336,7 @@ namespace HeatInterceptHandlers
          object[] parameters = new object[] {methodIntercept};
          object retValue = null;
          Exception exception = null;
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1011), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_OutputBlockSize()", parameters, typeof(int), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1011), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_OutputBlockSize()", parameters, typeof(int), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -352,7 +352,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1011(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1011(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -403,7 +403,7 @@ namespace HeatInterceptHandlers
          object[] parameters = new object[] {methodIntercept};
          object retValue = null;
          Exception exception = null;
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1012), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_InputBlockSize()", parameters, typeof(int), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1012), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_InputBlockSize()", parameters, typeof(int), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -419,7 +419,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1012(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1012(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -470,7 +470,7 @@ namespace HeatInterceptHandlers
          object[] parameters = new object[] {methodIntercept};
          object retValue = null;
          Exception exception = null;
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1013), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_Hash()", parameters, typeof(byte[]), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1013), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_Hash()", parameters, typeof(byte[]), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -486,7 +486,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1013(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1013(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -537,7 +537,7 @@ namespace HeatInterceptHandlers
          object[] parameters = new object[] {methodIntercept};
          object retValue = null;
          Exception exception = null;
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1014), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_HashSize()", parameters, typeof(int), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1014), "SECURITY", "System.Security.Cryptography.HashAlgorithm.get_HashSize()", parameters, typeof(int), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -553,7 +553,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1014(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1014(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -606,7 +606,7 @@ namespace HeatInterceptHandlers
          Exception exception = null;
          // The Stream is passed through by reference. If the real routine runs, it reads from the
          // caller's stream, and that stream is not rewound afterwards.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1015), "SECURITY", "System.Security.Cryptography.HashAlgorithm.ComputeHash(Stream)", parameters, typeof(byte[]), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1015), "SECURITY", "System.Security.Cryptography.HashAlgorithm.ComputeHash(Stream)", parameters, typeof(byte[]), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -621,7 +621,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1015(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1015(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // The expected count is 2: the MethodInterceptInfo and the stream.
          if (paramObjs.Length != 2)
@@ -673,7 +673,7 @@ namespace HeatInterceptHandlers
          object[] parameters = new object[] {methodIntercept, buffer};
          object retValue = null;
          Exception exception = null;
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1016), "SECURITY", "System.Security.Cryptography.HashAlgorithm.ComputeHash(Byte[])", parameters, typeof(byte[]), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1016), "SECURITY", "System.Security.Cryptography.HashAlgorithm.ComputeHash(Byte[])", parameters, typeof(byte[]), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -688,7 +688,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1016(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1016(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // The expected count is 2: the MethodInterceptInfo and the buffer.
          if (paramObjs.Length != 2)
@@ -741,7 +741,7 @@ namespace HeatInterceptHandlers
          object retValue = null;
          Exception exception = null;
          // The offset and count are boxed into the array and reach the real routine unchanged.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1017), "SECURITY", "System.Security.Cryptography.HashAlgorithm.ComputeHash(Byte[], Int32, Int32)", parameters, typeof(byte[]), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1017), "SECURITY", "System.Security.Cryptography.HashAlgorithm.ComputeHash(Byte[], Int32, Int32)", parameters, typeof(byte[]), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -756,7 +756,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1017(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1017(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // The expected count is 4: the MethodInterceptInfo, buffer, offset and count.
          if (paramObjs.Length != 4)
@@ -809,7 +809,7 @@ namespace HeatInterceptHandlers
          object retValue = null;
          Exception exception = null;
          // typeof(void) tells the runner that no return value is expected for Clear.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1018), "SECURITY", "System.Security.Cryptography.HashAlgorithm.Clear()", parameters, typeof(void), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1018), "SECURITY", "System.Security.Cryptography.HashAlgorithm.Clear()", parameters, typeof(void), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -825,7 +825,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1018(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1018(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -881,7 +881,7 @@ namespace HeatInterceptHandlers
          Exception exception = null;
          // The declared result type is HashAlgorithm, so any result the runner supplies must be
          // castable to it.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1019), "SECURITY", "System.Security.Cryptography.HashAlgorithm.Create()", parameters, typeof(System.Security.Cryptography.HashAlgorithm), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1019), "SECURITY", "System.Security.Cryptography.HashAlgorithm.Create()", parameters, typeof(System.Security.Cryptography.HashAlgorithm), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -897,7 +897,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1019(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1019(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          if (paramObjs.Length != 1)
          {
@@ -949,7 +949,7 @@ namespace HeatInterceptHandlers
          object retValue = null;
          Exception exception = null;
          // hashName is forwarded as given, including null.
-         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1020), "SECURITY", "System.Security.Cryptography.HashAlgorithm.Create(String)", parameters, typeof(System.Security.Cryptography.HashAlgorithm), out retValue, out exception);
+         ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1020), "SECURITY", "System.Security.Cryptography.HashAlgorithm.Create(String)", parameters, typeof(System.Security.Cryptography.HashAlgorithm), ref retValue, ref exception);
 
          DotNetReplacementLibrary.EnableNativeInterception();
          if (exception != null)
@@ -964,7 +964,7 @@ namespace HeatInterceptHandlers
       /// This method is called by HeatAgent.dll to call the original method when forcing original code. 
       /// The method already has interception enabled.
       /// </summary>
-      private static bool CallerMethod1020(object[] paramObjs, out object retValue, out Exception exception)
+      private static bool CallerMethod1020(object[] paramObjs, ref object retValue, ref Exception exception)
       {
          // The expected count is 2: the MethodInterceptInfo and hashName.
          if (paramObjs.Length != 2)

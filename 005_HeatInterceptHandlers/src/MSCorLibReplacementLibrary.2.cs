@@ -4,7 +4,7 @@ using System.Security;
 using Replacement;
 using HeatInterceptHandlers;
 using HeatDotNet;
-using ReplacementLibrary = Replacement.MSCorLibReplacementLibrary.ReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 
 namespace HeatInterceptHandlers

@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Resources;
 using HeatDotNet;
 using Replacement;
-using Replacement.MSCorLibReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 
 namespace HeatInterceptHandlers

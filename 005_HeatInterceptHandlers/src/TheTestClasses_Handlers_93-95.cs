@@ -33,7 +33,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_set_EffectiveKeySize),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.set_EffectiveKeySize(Int32)",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -60,7 +60,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_get_EffectiveKeySize),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.get_EffectiveKeySize()",
-                paramObjs, typeof(int), out retValue, out exception);
+                paramObjs, typeof(int), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -90,7 +90,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_GenerateIV),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.GenerateIV()",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -116,7 +116,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_GenerateKey),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.GenerateKey()",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -144,7 +144,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_CreateDecryptor),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.CreateDecryptor(Byte[], Byte[])",
-                paramObjs, typeof(System.Security.Cryptography.ICryptoTransform), out retValue, out exception);
+                paramObjs, typeof(System.Security.Cryptography.ICryptoTransform), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -176,7 +176,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_CreateEncryptor),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.CreateEncryptor(Byte[], Byte[])",
-                paramObjs, typeof(System.Security.Cryptography.ICryptoTransform), out retValue, out exception);
+                paramObjs, typeof(System.Security.Cryptography.ICryptoTransform), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -208,7 +208,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_ctor),
                 "SECURITY", 
                 "System.Security.Cryptography.RC2CryptoServiceProvider.ctor()",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -226,7 +226,7 @@ namespace HeatInterceptHandlers
         /// only when the slot count is wrong, with retValue and exception left null. Otherwise
         /// return true and report a failure through exception instead of throwing.
         /// </summary>
-        static bool ExecuteOriginalCode_set_EffectiveKeySize(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_set_EffectiveKeySize(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -289,7 +289,7 @@ namespace HeatInterceptHandlers
         /// Expected length is 1 because the getter has no parameters. Only the intercept info is
         /// present.
         /// </summary>
-        static bool ExecuteOriginalCode_get_EffectiveKeySize(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_get_EffectiveKeySize(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -336,7 +336,7 @@ namespace HeatInterceptHandlers
         /// Expected length is 3: the intercept info, rgbKey and rgbIV. Invoke receives the two
         /// arrays in that order.
         /// </summary>
-        static bool ExecuteOriginalCode_CreateDecryptor(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_CreateDecryptor(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -383,7 +383,7 @@ namespace HeatInterceptHandlers
         /// Identical to the decryptor caller apart from its delegate pairing. Its length check of 3
         /// must match the handler's slot count.
         /// </summary>
-        static bool ExecuteOriginalCode_CreateEncryptor(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_CreateEncryptor(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -427,7 +427,7 @@ namespace HeatInterceptHandlers
         /// <summary>
         /// Void caller. retValue stays null on both paths, because Invoke's result is not kept.
         /// </summary>
-        static bool ExecuteOriginalCode_GenerateIV(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_GenerateIV(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -473,7 +473,7 @@ namespace HeatInterceptHandlers
         /// Same as the GenerateIV caller. Each void method has its own caller so the delegate
         /// matches the handler's signature string.
         /// </summary>
-        static bool ExecuteOriginalCode_GenerateKey(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_GenerateKey(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -519,7 +519,7 @@ namespace HeatInterceptHandlers
         /// Parameterless constructor caller. It expects a single slot and passes an empty argument
         /// array.
         /// </summary>
-        static bool ExecuteOriginalCode_ctor(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_ctor(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -587,7 +587,7 @@ namespace HeatInterceptHandlers
                 "SECURITY", 
                 "System.Security.Cryptography.RandomNumberGenerator.Create()",
                 paramObjs, typeof(System.Security.Cryptography.RandomNumberGenerator),
-                out retValue, out exception);
+                ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -617,7 +617,7 @@ namespace HeatInterceptHandlers
                 "SECURITY", 
                 "System.Security.Cryptography.RandomNumberGenerator.Create(String)",
                 paramObjs, typeof(System.Security.Cryptography.RandomNumberGenerator),
-                out retValue, out exception);
+                ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -647,7 +647,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_ctor),
                 "SECURITY", 
                 "System.Security.Cryptography.RandomNumberGenerator.ctor()",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -664,7 +664,7 @@ namespace HeatInterceptHandlers
         /// The _Create and _CreateName callers differ only in their expected slot count, 1 and 2.
         /// Pairing a handler with the other one would make every call return false.
         /// </summary>
-        static bool ExecuteOriginalCode_Create(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_Create(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -709,7 +709,7 @@ namespace HeatInterceptHandlers
         /// <summary>
         /// Caller for Create(String). Invoke receives a one-element array holding rngName.
         /// </summary>
-        static bool ExecuteOriginalCode_CreateName(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_CreateName(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -756,8 +756,8 @@ namespace HeatInterceptHandlers
         /// </summary>
         static bool ExecuteOriginalCode_ctor(
             object[] paramObjs,
-            out object retValue,
-            out System.Exception exception)
+            ref object retValue,
+            ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -822,7 +822,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_GetNonZeroBytes),
                 "SECURITY", 
                 "System.Security.Cryptography.RNGCryptoServiceProvider.GetNonZeroBytes(Byte[])",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -849,7 +849,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_GetBytes),
                 "SECURITY", 
                 "System.Security.Cryptography.RNGCryptoServiceProvider.GetBytes(Byte[])",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -877,7 +877,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_ctor),
                 "SECURITY", 
                 "System.Security.Cryptography.RNGCryptoServiceProvider.ctor()",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -904,7 +904,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_ctorString),
                 "SECURITY", 
                 "System.Security.Cryptography.RNGCryptoServiceProvider.ctor(String)",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -931,7 +931,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_ctorRGB),
                 "SECURITY", 
                 "System.Security.Cryptography.RNGCryptoServiceProvider.ctor(Byte[])",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -958,7 +958,7 @@ namespace HeatInterceptHandlers
                 new Replacement.OriginalMethodCaller(ExecuteOriginalCode_ctorCSPParameters),
                 "SECURITY", 
                 "System.Security.Cryptography.RNGCryptoServiceProvider.ctor(CspParameters)",
-                paramObjs, typeof(void), out retValue, out exception);
+                paramObjs, typeof(void), ref retValue, ref exception);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -974,7 +974,7 @@ namespace HeatInterceptHandlers
         /// <summary>
         /// Expected length is 2: the intercept info and the data array.
         /// </summary>
-        static bool ExecuteOriginalCode_GetNonZeroBytes(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_GetNonZeroBytes(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -1020,7 +1020,7 @@ namespace HeatInterceptHandlers
         /// Same as the GetNonZeroBytes caller. It is kept separate so that each delegate matches
         /// its own signature string.
         /// </summary>
-        static bool ExecuteOriginalCode_GetBytes(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_GetBytes(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -1066,7 +1066,7 @@ namespace HeatInterceptHandlers
         /// Parameterless constructor caller. It uses native interception only, with no thread-level
         /// switching.
         /// </summary>
-        static bool ExecuteOriginalCode_ctor(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_ctor(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -1104,7 +1104,7 @@ namespace HeatInterceptHandlers
         /// Caller for the string overload. It expects 2 slots and passes str through Invoke as the
         /// only argument.
         /// </summary>
-        static bool ExecuteOriginalCode_ctorString(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_ctorString(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -1142,7 +1142,7 @@ namespace HeatInterceptHandlers
         /// Caller for the byte[] overload. It has the same shape as the string one, and only the
         /// handler it is paired with differs.
         /// </summary>
-        static bool ExecuteOriginalCode_ctorRGB(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_ctorRGB(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;
@@ -1180,7 +1180,7 @@ namespace HeatInterceptHandlers
         /// Caller for the CspParameters overload. It expects 2 slots, and every failure comes back
         /// through exception.
         /// </summary>
-        static bool ExecuteOriginalCode_ctorCSPParameters(object[] paramObjs, out object retValue, out System.Exception exception)
+        static bool ExecuteOriginalCode_ctorCSPParameters(object[] paramObjs, ref object retValue, ref System.Exception exception)
         {
             retValue = null;
             exception = null;

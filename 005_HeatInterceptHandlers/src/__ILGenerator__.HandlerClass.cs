@@ -5,7 +5,7 @@ using System.Diagnostics.SymbolStore;
 using System.Runtime.InteropServices;
 using Replacement;
 using HeatDotNet;
-using ReplacementLibrary = Replacement.MSCorLibReplacementLibrary.ReplacementLibrary;
+using static Replacement.MSCorLibReplacementLibrary;
 
 
 namespace HeatInterceptHandlers

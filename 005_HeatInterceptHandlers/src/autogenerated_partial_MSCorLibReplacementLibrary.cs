@@ -112,7 +112,7 @@ namespace HeatInterceptHandlers
 
          // The signature string and the expected return type identify this member to the test
          // library. The type lets a substituted result be checked or produced for MemberTypes.
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod224 ), "LIBRARY", "System.Reflection.ConstructorInfo.get_MemberType()", paramObjs, typeof ( MemberTypes ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod224 ), "LIBRARY", "System.Reflection.ConstructorInfo.get_MemberType()", paramObjs, typeof ( MemberTypes ), ref returnObj, ref thrownException );
          // This is re-enabled before any rethrow, so an exception leaving this method never leaves
          // native interception disabled.
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -139,7 +139,7 @@ namespace HeatInterceptHandlers
          paramObjs[ 0 ] = methodIntercept;
          paramObjs[ 1 ] = parameters;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod225 ), "LIBRARY", "System.Reflection.ConstructorInfo.Invoke(Object[])", paramObjs, typeof ( object ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod225 ), "LIBRARY", "System.Reflection.ConstructorInfo.Invoke(Object[])", paramObjs, typeof ( object ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -239,7 +239,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod226 ), "LIBRARY", "System.Reflection.DefaultMemberAttribute.get_MemberName()", paramObjs, typeof ( string ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod226 ), "LIBRARY", "System.Reflection.DefaultMemberAttribute.get_MemberName()", paramObjs, typeof ( string ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -267,7 +267,7 @@ namespace HeatInterceptHandlers
 
          // typeof(void) tells the test library there is no result to substitute, only pass-through
          // or an injected exception.
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod227 ), "LIBRARY", "System.Reflection.DefaultMemberAttribute.ctor(String)", paramObjs, typeof ( void ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod227 ), "LIBRARY", "System.Reflection.DefaultMemberAttribute.ctor(String)", paramObjs, typeof ( void ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -596,7 +596,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod228 ), "LIBRARY", "System.Reflection.EventInfo.get_MemberType()", paramObjs, typeof ( MemberTypes ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod228 ), "LIBRARY", "System.Reflection.EventInfo.get_MemberType()", paramObjs, typeof ( MemberTypes ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -616,7 +616,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod229 ), "LIBRARY", "System.Reflection.EventInfo.GetAddMethod()", paramObjs, typeof ( MethodInfo ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod229 ), "LIBRARY", "System.Reflection.EventInfo.GetAddMethod()", paramObjs, typeof ( MethodInfo ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -638,7 +638,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod230 ), "LIBRARY", "System.Reflection.EventInfo.GetRemoveMethod()", paramObjs, typeof ( MethodInfo ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod230 ), "LIBRARY", "System.Reflection.EventInfo.GetRemoveMethod()", paramObjs, typeof ( MethodInfo ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -658,7 +658,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod231 ), "LIBRARY", "System.Reflection.EventInfo.GetRaiseMethod()", paramObjs, typeof ( MethodInfo ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod231 ), "LIBRARY", "System.Reflection.EventInfo.GetRaiseMethod()", paramObjs, typeof ( MethodInfo ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -683,7 +683,7 @@ namespace HeatInterceptHandlers
          paramObjs[ 1 ] = target;
          paramObjs[ 2 ] = handler;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod232 ), "LIBRARY", "System.Reflection.EventInfo.AddEventHandler(Object, Delegate)", paramObjs, typeof ( void ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod232 ), "LIBRARY", "System.Reflection.EventInfo.AddEventHandler(Object, Delegate)", paramObjs, typeof ( void ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -705,7 +705,7 @@ namespace HeatInterceptHandlers
          paramObjs[ 1 ] = target;
          paramObjs[ 2 ] = handler;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod233 ), "LIBRARY", "System.Reflection.EventInfo.RemoveEventHandler(Object, Delegate)", paramObjs, typeof ( void ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod233 ), "LIBRARY", "System.Reflection.EventInfo.RemoveEventHandler(Object, Delegate)", paramObjs, typeof ( void ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -723,7 +723,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod234 ), "LIBRARY", "System.Reflection.EventInfo.get_EventHandlerType()", paramObjs, typeof ( Type ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod234 ), "LIBRARY", "System.Reflection.EventInfo.get_EventHandlerType()", paramObjs, typeof ( Type ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -743,7 +743,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod235 ), "LIBRARY", "System.Reflection.EventInfo.get_IsSpecialName()", paramObjs, typeof ( bool ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod235 ), "LIBRARY", "System.Reflection.EventInfo.get_IsSpecialName()", paramObjs, typeof ( bool ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )
@@ -765,7 +765,7 @@ namespace HeatInterceptHandlers
 
          paramObjs[ 0 ] = methodIntercept;
 
-         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod236 ), "LIBRARY", "System.Reflection.EventInfo.get_IsMulticast()", paramObjs, typeof ( bool ), out returnObj, out thrownException );
+         Replacement.MSCorLibReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults( new Replacement.OriginalMethodCaller( CallerMethod236 ), "LIBRARY", "System.Reflection.EventInfo.get_IsMulticast()", paramObjs, typeof ( bool ), ref returnObj, ref thrownException );
          Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
          if ( thrownException != null )

@@ -12,6 +12,20 @@ namespace AddNewIntercepts
 		protected AddCustomInterceptWizardControl wizardControl;
 		protected string originalTitle;
 
+		public AddCustomInterceptWizard()
+		{
+			this.Text = "Add Custom Intercept";
+			originalTitle = this.Text;
+			wizardControl = new AddCustomInterceptWizardControl();
+			this.ClientSize = wizardControl.Size;
+			wizardControl.Dock = DockStyle.Fill;
+			this.Controls.Add(wizardControl);
+
+			wizardControl.CancelClick += new EventHandler(onCancelClicked);
+			wizardControl.FinishClick += new EventHandler(onFinishClicked);
+			wizardControl.WizardPageLeave += new WizardPageHandler(onControlPageLeave);
+		}
+
 		/*
 		 * On a control's page being hidden
 		 *

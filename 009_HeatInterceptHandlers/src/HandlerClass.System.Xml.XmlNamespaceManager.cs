@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Xml;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

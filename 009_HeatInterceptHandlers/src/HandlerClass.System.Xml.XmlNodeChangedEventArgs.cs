@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -6,7 +6,7 @@ namespace HeatInterceptHandlers {
 	using System.Collections;
 	using HeatDotNet;
 	using Replacement;
-	using Replacement.SystemXMLReplacementLibrary;
+	using static Replacement.SystemXMLReplacementLibrary;
 	
 	
 	/// <summary>

@@ -5,7 +5,7 @@ namespace HeatInterceptHandlers
 	using HeatDotNet;
 
 	using Replacement;
-	using Replacement.SystemXMLReplacementLibrary;
+	using static Replacement.SystemXMLReplacementLibrary;
 
 	/// <summary>
 	/// Represents the static XmlConvert Class
@@ -22,7 +22,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature EncodeName(System.String), otherwise false.</returns>
-		private static bool CallerMethod109(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod109(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// Slot 0 of paramObjs carries the MethodInterceptInfo and the remaining slots carry
 			// the original arguments in declared order, so EncodeName's single string parameter
@@ -91,7 +91,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature EncodeNmToken(System.String), otherwise false.</returns>
-		private static bool CallerMethod110(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod110(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// EncodeNmToken takes one string, so the expected length is 2, made up of the info
 			// object and name.
@@ -139,7 +139,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature EncodeLocalName(System.String), otherwise false.</returns>
-		private static bool CallerMethod111(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod111(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// EncodeLocalName takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -185,7 +185,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature DecodeName(System.String), otherwise false.</returns>
-		private static bool CallerMethod112(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod112(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// DecodeName takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -229,7 +229,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature VerifyName(System.String), otherwise false.</returns>
-		private static bool CallerMethod113(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod113(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// VerifyName takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -273,7 +273,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature VerifyNCName(System.String), otherwise false.</returns>
-		private static bool CallerMethod114(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod114(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// VerifyNCName takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -317,7 +317,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Boolean), otherwise false.</returns>
-		private static bool CallerMethod115(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod115(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Boolean) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -362,7 +362,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Char), otherwise false.</returns>
-		private static bool CallerMethod116(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod116(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Char) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -407,7 +407,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Decimal), otherwise false.</returns>
-		private static bool CallerMethod117(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod117(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Decimal) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -452,7 +452,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.SByte), otherwise false.</returns>
-		private static bool CallerMethod118(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod118(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(SByte) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -497,7 +497,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Int16), otherwise false.</returns>
-		private static bool CallerMethod119(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod119(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Int16) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -542,7 +542,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Int32), otherwise false.</returns>
-		private static bool CallerMethod120(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod120(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Int32) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -587,7 +587,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Int64), otherwise false.</returns>
-		private static bool CallerMethod121(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod121(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Int64) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -632,7 +632,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Byte), otherwise false.</returns>
-		private static bool CallerMethod122(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod122(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Byte) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -677,7 +677,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.UInt16), otherwise false.</returns>
-		private static bool CallerMethod123(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod123(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(UInt16) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -722,7 +722,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.UInt32), otherwise false.</returns>
-		private static bool CallerMethod124(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod124(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(UInt32) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -767,7 +767,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.UInt64), otherwise false.</returns>
-		private static bool CallerMethod125(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod125(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(UInt64) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -812,7 +812,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Single), otherwise false.</returns>
-		private static bool CallerMethod126(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod126(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Single) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -857,7 +857,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Double), otherwise false.</returns>
-		private static bool CallerMethod127(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod127(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Double) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -902,7 +902,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.TimeSpan), otherwise false.</returns>
-		private static bool CallerMethod128(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod128(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(TimeSpan) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -947,7 +947,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.DateTime), otherwise false.</returns>
-		private static bool CallerMethod129(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod129(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(DateTime) takes one value, so the expected length is 2. That is the only
 			// thing telling it apart from the DateTime-and-format overload, which expects 3.
@@ -992,7 +992,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.DateTime, System.String), otherwise false.</returns>
-		private static bool CallerMethod130(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod130(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(DateTime, String) has two parameters, so 3 slots are expected. The DateTime
 			// arrives boxed in slot 1 and the format string in slot 2.
@@ -1037,7 +1037,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToString(System.Guid), otherwise false.</returns>
-		private static bool CallerMethod131(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod131(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToString(Guid) takes one value, which arrives boxed in slot 1, so the expected
 			// length is 2.
@@ -1082,7 +1082,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToBoolean(System.String), otherwise false.</returns>
-		private static bool CallerMethod132(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod132(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToBoolean takes one string, so the expected length is 2. The boxed bool it returns
 			// is what the interceptor later unboxes.
@@ -1127,7 +1127,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToChar(System.String), otherwise false.</returns>
-		private static bool CallerMethod133(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod133(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToChar takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1171,7 +1171,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToDecimal(System.String), otherwise false.</returns>
-		private static bool CallerMethod134(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod134(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToDecimal takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1215,7 +1215,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToSByte(System.String), otherwise false.</returns>
-		private static bool CallerMethod135(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod135(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToSByte takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1259,7 +1259,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToInt16(System.String), otherwise false.</returns>
-		private static bool CallerMethod136(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod136(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToInt16 takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1303,7 +1303,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToInt32(System.String), otherwise false.</returns>
-		private static bool CallerMethod137(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod137(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToInt32 takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1347,7 +1347,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToInt64(System.String), otherwise false.</returns>
-		private static bool CallerMethod138(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod138(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToInt64 takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1391,7 +1391,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToByte(System.String), otherwise false.</returns>
-		private static bool CallerMethod139(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod139(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToByte takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1435,7 +1435,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToUInt16(System.String), otherwise false.</returns>
-		private static bool CallerMethod140(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod140(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToUInt16 takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1479,7 +1479,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToUInt32(System.String), otherwise false.</returns>
-		private static bool CallerMethod141(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod141(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToUInt32 takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1523,7 +1523,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToUInt64(System.String), otherwise false.</returns>
-		private static bool CallerMethod142(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod142(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToUInt64 takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1567,7 +1567,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToSingle(System.String), otherwise false.</returns>
-		private static bool CallerMethod143(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod143(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToSingle takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1611,7 +1611,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToDouble(System.String), otherwise false.</returns>
-		private static bool CallerMethod144(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod144(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 2)
 			{
@@ -1654,7 +1654,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToTimeSpan(System.String), otherwise false.</returns>
-		private static bool CallerMethod145(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod145(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToTimeSpan takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1698,7 +1698,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToDateTime(System.String), otherwise false.</returns>
-		private static bool CallerMethod146(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod146(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToDateTime(String) takes one string, so the expected length is 2. With a length of 2
 			// it never runs for the two-argument ToDateTime overloads.
@@ -1743,7 +1743,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToDateTime(System.String, System.String), otherwise false.</returns>
-		private static bool CallerMethod147(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod147(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToDateTime(String, String) has two parameters, so 3 slots are expected: the text,
 			// then the single format.
@@ -1788,7 +1788,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToDateTime(System.String, System.String[]), otherwise false.</returns>
-		private static bool CallerMethod148(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod148(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToDateTime(String, String[]) also expects 3 slots. The formats array occupies slot 2
 			// as one object and is not spread into separate arguments.
@@ -1835,7 +1835,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature ToGuid(System.String), otherwise false.</returns>
-		private static bool CallerMethod149(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod149(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// ToGuid takes one string, so the expected length is 2.
 			if (paramObjs.Length != 2)
@@ -1879,7 +1879,7 @@ namespace HeatInterceptHandlers
 		/// <param name="retValue">Receives the return value that was obtained from the original method, or null if the original method threw the exception &lt;exception&gt;.</param>
 		/// <param name="exception">Receives the exception that was thrown by the original method, or null if the original method returned normally.</param>
 		/// <returns>true if the original method's arguments were compatible to the signature .ctor(), otherwise false.</returns>
-		private static bool CallerMethod150(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod150(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// The constructor takes no arguments, so only the info object is expected.
 			// originalParams becomes an empty array, and Array.Copy with a count of 0 copies
@@ -1940,8 +1940,8 @@ namespace HeatInterceptHandlers
 			// This layout must match what CallerMethod109 checks: the info object in slot 0, then
 			// name, for 2 slots in all.
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = name;
 
@@ -1951,7 +1951,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod109),
 				"FILE", "System.Xml.XmlConvert.EncodeName(String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			// This is re-enabled before the exception check, so the switch is back on whether the
 			// call returns a value or the captured error is raised.
@@ -1977,8 +1977,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = name;
 
@@ -1987,7 +1987,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod110),
 				"FILE", "System.Xml.XmlConvert.EncodeNmToken(String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			// This is turned back on before a captured error is raised, so a throwing call does
 			// not leave native interception off.
@@ -2009,8 +2009,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = name;
 
@@ -2019,7 +2019,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod111),
 				"FILE", "System.Xml.XmlConvert.EncodeLocalName(String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2039,8 +2039,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = name;
 
@@ -2049,7 +2049,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod112),
 				"FILE", "System.Xml.XmlConvert.DecodeName(String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2069,8 +2069,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = name;
 
@@ -2079,7 +2079,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod113),
 				"FILE", "System.Xml.XmlConvert.VerifyName(String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2099,8 +2099,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = name;
 
@@ -2109,7 +2109,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod114),
 				"FILE", "System.Xml.XmlConvert.VerifyNCName(String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2129,8 +2129,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			// The bool is boxed into the array. Any change the engine makes to args[1] does not
 			// reach the caller's own value.
@@ -2141,7 +2141,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod115),
 				"FILE", "System.Xml.XmlConvert.ToString(Boolean)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			// This is turned back on before the exception check, as in every interceptor here.
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -2162,8 +2162,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2172,7 +2172,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod116),
 				"FILE", "System.Xml.XmlConvert.ToString(Char)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2192,8 +2192,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2201,7 +2201,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod117),
 				"FILE", "System.Xml.XmlConvert.ToString(Decimal)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2221,8 +2221,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2230,7 +2230,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod118),
 				"FILE", "System.Xml.XmlConvert.ToString(SByte)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2250,8 +2250,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2259,7 +2259,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod119),
 				"FILE", "System.Xml.XmlConvert.ToString(Int16)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2279,8 +2279,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2288,7 +2288,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod120),
 				"FILE", "System.Xml.XmlConvert.ToString(Int32)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2308,8 +2308,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2317,7 +2317,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod121),
 				"FILE", "System.Xml.XmlConvert.ToString(Int64)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2337,8 +2337,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2346,7 +2346,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod122),
 				"FILE", "System.Xml.XmlConvert.ToString(Byte)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2366,8 +2366,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2375,7 +2375,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod123),
 				"FILE", "System.Xml.XmlConvert.ToString(UInt16)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2395,8 +2395,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2404,7 +2404,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod124),
 				"FILE", "System.Xml.XmlConvert.ToString(UInt32)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2424,8 +2424,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2433,7 +2433,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod125),
 				"FILE", "System.Xml.XmlConvert.ToString(UInt64)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2453,8 +2453,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2462,7 +2462,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod126),
 				"FILE", "System.Xml.XmlConvert.ToString(Single)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2482,8 +2482,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2491,7 +2491,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod127),
 				"FILE", "System.Xml.XmlConvert.ToString(Double)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2511,8 +2511,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2520,7 +2520,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod128),
 				"FILE", "System.Xml.XmlConvert.ToString(TimeSpan)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2540,8 +2540,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2550,7 +2550,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod129),
 				"FILE", "System.Xml.XmlConvert.ToString(DateTime)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2571,8 +2571,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[3];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 			// The format goes in slot 2, after the boxed DateTime in slot 1, matching the 3 slots
@@ -2584,7 +2584,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod130),
 				"FILE", "System.Xml.XmlConvert.ToString(DateTime, String)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2604,8 +2604,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = value;
 
@@ -2613,7 +2613,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod131),
 				"FILE", "System.Xml.XmlConvert.ToString(Guid)", args, typeof(System.String),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2633,8 +2633,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2642,7 +2642,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod132),
 				"FILE", "System.Xml.XmlConvert.ToBoolean(String)", args, typeof(System.Boolean),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2665,8 +2665,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2674,7 +2674,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod133),
 				"FILE", "System.Xml.XmlConvert.ToChar(String)", args, typeof(System.Char),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2696,8 +2696,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2705,7 +2705,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod134),
 				"FILE", "System.Xml.XmlConvert.ToDecimal(String)", args, typeof(System.Decimal),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2727,8 +2727,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2736,7 +2736,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod135),
 				"FILE", "System.Xml.XmlConvert.ToSByte(String)", args, typeof(System.SByte),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2758,8 +2758,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2767,7 +2767,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod136),
 				"FILE", "System.Xml.XmlConvert.ToInt16(String)", args, typeof(System.Int16),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2789,8 +2789,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2798,7 +2798,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod137),
 				"FILE", "System.Xml.XmlConvert.ToInt32(String)", args, typeof(System.Int32),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2820,8 +2820,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2829,7 +2829,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod138),
 				"FILE", "System.Xml.XmlConvert.ToInt64(String)", args, typeof(System.Int64),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2851,8 +2851,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2860,7 +2860,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod139),
 				"FILE", "System.Xml.XmlConvert.ToByte(String)", args, typeof(System.Byte),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2882,8 +2882,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2891,7 +2891,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod140),
 				"FILE", "System.Xml.XmlConvert.ToUInt16(String)", args, typeof(System.UInt16),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2912,8 +2912,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2921,7 +2921,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod141),
 				"FILE", "System.Xml.XmlConvert.ToUInt32(String)", args, typeof(System.UInt32),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2942,8 +2942,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2951,7 +2951,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod142),
 				"FILE", "System.Xml.XmlConvert.ToUInt64(String)", args, typeof(System.UInt64),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -2972,8 +2972,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -2981,7 +2981,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod143),
 				"FILE", "System.Xml.XmlConvert.ToSingle(String)", args, typeof(System.Single),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3002,8 +3002,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -3011,7 +3011,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod144),
 				"FILE", "System.Xml.XmlConvert.ToDouble(String)", args, typeof(System.Double),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3032,8 +3032,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -3042,7 +3042,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod145),
 				"FILE", "System.Xml.XmlConvert.ToTimeSpan(String)", args, typeof(System.TimeSpan),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3064,8 +3064,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -3074,7 +3074,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod146),
 				"FILE", "System.Xml.XmlConvert.ToDateTime(String)", args, typeof(System.DateTime),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3097,8 +3097,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[3];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 			// The format goes in slot 2, after the text in slot 1, which is the parameter order
@@ -3110,7 +3110,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod147),
 				"FILE", "System.Xml.XmlConvert.ToDateTime(String, String)", args, typeof(System.DateTime),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3133,8 +3133,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[3];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 			// The whole array goes into one slot. The length of 3 checked by CallerMethod148
@@ -3146,7 +3146,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod148),
 				"FILE", "System.Xml.XmlConvert.ToDateTime(String, String[])", args, typeof(System.DateTime),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3167,8 +3167,8 @@ namespace HeatInterceptHandlers
 			DotNetReplacementLibrary.DisableNativeInterception();
 
 			object[] args = new object[2];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = methodIntercept;
 			args[1] = s;
 
@@ -3176,7 +3176,7 @@ namespace HeatInterceptHandlers
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod149),
 				"FILE", "System.Xml.XmlConvert.ToGuid(String)", args, typeof(System.Guid),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			DotNetReplacementLibrary.EnableNativeInterception();
 			
@@ -3197,15 +3197,15 @@ namespace HeatInterceptHandlers
 			// There is one slot, holding only the constructor's info object, which matches the
 			// length of 1 that CallerMethod150 checks.
 			object[] args = new object[1];
-			object retValue;
-			Exception exception;
+			object retValue = null;
+			Exception exception = null;
 			args[0] = constructorIntercept;
 
 			// With typeof(void) as the declared result, the retValue coming back is never read.
 			ReplacementLibrary.RunStandardTestsAndGetResults(
 				new OriginalMethodCaller(CallerMethod150),
 				"FILE", "System.Xml.XmlConvert.ctor()", args, typeof(void),
-				out retValue, out exception);
+				ref retValue, ref exception);
 
 			// Native interception is turned back on even though the constructor produced no value.
 			DotNetReplacementLibrary.EnableNativeInterception();

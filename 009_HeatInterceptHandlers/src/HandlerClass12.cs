@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {
@@ -2026,7 +2026,7 @@ namespace HeatInterceptHandlers
             // "FILE" is the category passed to the runner. The string names this overload, and
             // typeof(void) tells the runner that no result is expected. CallerMethod166 is the
             // delegate the runner uses to run the original.
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod166), "FILE", "System.Xml.XmlDocument.Save(XmlWriter)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod166), "FILE", "System.Xml.XmlDocument.Save(XmlWriter)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             // A non-null exception is whatever the runner reported for this call. It is raised
@@ -2051,7 +2051,7 @@ namespace HeatInterceptHandlers
             methodParams[1] = writer;
             // The signature string must name the TextWriter overload, because the caller bound
             // here runs exactly that one.
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod167), "FILE", "System.Xml.XmlDocument.Save(TextWriter)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod167), "FILE", "System.Xml.XmlDocument.Save(TextWriter)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2072,7 +2072,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = outStream;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod168), "FILE", "System.Xml.XmlDocument.Save(Stream)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod168), "FILE", "System.Xml.XmlDocument.Save(Stream)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2093,7 +2093,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = filename;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod169), "FILE", "System.Xml.XmlDocument.Save(String)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod169), "FILE", "System.Xml.XmlDocument.Save(String)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2114,7 +2114,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = xml;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod170), "FILE", "System.Xml.XmlDocument.LoadXml(String)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod170), "FILE", "System.Xml.XmlDocument.LoadXml(String)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2134,7 +2134,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = reader;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod171), "FILE", "System.Xml.XmlDocument.Load(XmlReader)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod171), "FILE", "System.Xml.XmlDocument.Load(XmlReader)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2155,7 +2155,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = txtReader;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod172), "FILE", "System.Xml.XmlDocument.Load(TextReader)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod172), "FILE", "System.Xml.XmlDocument.Load(TextReader)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2175,7 +2175,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = inStream;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod173), "FILE", "System.Xml.XmlDocument.Load(Stream)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod173), "FILE", "System.Xml.XmlDocument.Load(Stream)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2196,7 +2196,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = filename;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod174), "FILE", "System.Xml.XmlDocument.Load(String)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod174), "FILE", "System.Xml.XmlDocument.Load(String)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2218,7 +2218,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = methodIntercept; 
             methodParams[1] = reader;
             // typeof(XmlNode) tells the runner which result type this member has.
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod175), "FILE", "System.Xml.XmlDocument.ReadNode(XmlReader)", methodParams, typeof(XmlNode), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod175), "FILE", "System.Xml.XmlDocument.ReadNode(XmlReader)", methodParams, typeof(XmlNode), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2247,7 +2247,7 @@ namespace HeatInterceptHandlers
             methodParams[1] = type;
             methodParams[2] = name;
             methodParams[3] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod176), "FILE", "System.Xml.XmlDocument.CreateNode(XmlNodeType, String, String)", methodParams, typeof(XmlNode), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod176), "FILE", "System.Xml.XmlDocument.CreateNode(XmlNodeType, String, String)", methodParams, typeof(XmlNode), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2272,7 +2272,7 @@ namespace HeatInterceptHandlers
             methodParams[1] = nodeTypeString;
             methodParams[2] = name;
             methodParams[3] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod177), "FILE", "System.Xml.XmlDocument.CreateNode(String, String, String)", methodParams, typeof(XmlNode), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod177), "FILE", "System.Xml.XmlDocument.CreateNode(String, String, String)", methodParams, typeof(XmlNode), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2298,7 +2298,7 @@ namespace HeatInterceptHandlers
             methodParams[2] = prefix;
             methodParams[3] = name;
             methodParams[4] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod178), "FILE", "System.Xml.XmlDocument.CreateNode(XmlNodeType, String, String, String)", methodParams, typeof(XmlNode), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod178), "FILE", "System.Xml.XmlDocument.CreateNode(XmlNodeType, String, String, String)", methodParams, typeof(XmlNode), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2323,7 +2323,7 @@ namespace HeatInterceptHandlers
             methodParams[1] = prefix;
             methodParams[2] = localName;
             methodParams[3] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod179), "FILE", "System.Xml.XmlDocument.CreateElement(String, String, String)", methodParams, typeof(XmlElement), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod179), "FILE", "System.Xml.XmlDocument.CreateElement(String, String, String)", methodParams, typeof(XmlElement), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2348,7 +2348,7 @@ namespace HeatInterceptHandlers
             methodParams[1] = prefix;
             methodParams[2] = localName;
             methodParams[3] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod180), "FILE", "System.Xml.XmlDocument.CreateAttribute(String, String, String)", methodParams, typeof(XmlAttribute), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod180), "FILE", "System.Xml.XmlDocument.CreateAttribute(String, String, String)", methodParams, typeof(XmlAttribute), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2371,7 +2371,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = methodIntercept; 
             methodParams[1] = node;
             methodParams[2] = deep;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod181), "FILE", "System.Xml.XmlDocument.ImportNode(XmlNode, Boolean)", methodParams, typeof(XmlNode), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod181), "FILE", "System.Xml.XmlDocument.ImportNode(XmlNode, Boolean)", methodParams, typeof(XmlNode), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2394,7 +2394,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = elementId;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod182), "FILE", "System.Xml.XmlDocument.GetElementById(String)", methodParams, typeof(XmlElement), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod182), "FILE", "System.Xml.XmlDocument.GetElementById(String)", methodParams, typeof(XmlElement), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2418,7 +2418,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = methodIntercept; 
             methodParams[1] = localName;
             methodParams[2] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod183), "FILE", "System.Xml.XmlDocument.GetElementsByTagName(String, String)", methodParams, typeof(XmlNodeList), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod183), "FILE", "System.Xml.XmlDocument.GetElementsByTagName(String, String)", methodParams, typeof(XmlNodeList), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2440,7 +2440,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = name;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod184), "FILE", "System.Xml.XmlDocument.GetElementsByTagName(String)", methodParams, typeof(XmlNodeList), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod184), "FILE", "System.Xml.XmlDocument.GetElementsByTagName(String)", methodParams, typeof(XmlNodeList), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2463,7 +2463,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = text;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod185), "FILE", "System.Xml.XmlDocument.CreateWhitespace(String)", methodParams, typeof(XmlWhitespace), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod185), "FILE", "System.Xml.XmlDocument.CreateWhitespace(String)", methodParams, typeof(XmlWhitespace), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2485,7 +2485,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = text;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod186), "FILE", "System.Xml.XmlDocument.CreateSignificantWhitespace(String)", methodParams, typeof(XmlSignificantWhitespace), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod186), "FILE", "System.Xml.XmlDocument.CreateSignificantWhitespace(String)", methodParams, typeof(XmlSignificantWhitespace), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2507,7 +2507,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = text;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod187), "FILE", "System.Xml.XmlDocument.CreateTextNode(String)", methodParams, typeof(XmlText), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod187), "FILE", "System.Xml.XmlDocument.CreateTextNode(String)", methodParams, typeof(XmlText), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2532,7 +2532,7 @@ namespace HeatInterceptHandlers
             methodParams[1] = version;
             methodParams[2] = encoding;
             methodParams[3] = standalone;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod188), "FILE", "System.Xml.XmlDocument.CreateXmlDeclaration(String, String, String)", methodParams, typeof(XmlDeclaration), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod188), "FILE", "System.Xml.XmlDocument.CreateXmlDeclaration(String, String, String)", methodParams, typeof(XmlDeclaration), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2555,7 +2555,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = methodIntercept; 
             methodParams[1] = target;
             methodParams[2] = data;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod189), "FILE", "System.Xml.XmlDocument.CreateProcessingInstruction(String, String)", methodParams, typeof(XmlProcessingInstruction), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod189), "FILE", "System.Xml.XmlDocument.CreateProcessingInstruction(String, String)", methodParams, typeof(XmlProcessingInstruction), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2577,7 +2577,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = name;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod190), "FILE", "System.Xml.XmlDocument.CreateEntityReference(String)", methodParams, typeof(XmlEntityReference), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod190), "FILE", "System.Xml.XmlDocument.CreateEntityReference(String)", methodParams, typeof(XmlEntityReference), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2599,7 +2599,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod191), "FILE", "System.Xml.XmlDocument.CreateDocumentFragment()", methodParams, typeof(XmlDocumentFragment), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod191), "FILE", "System.Xml.XmlDocument.CreateDocumentFragment()", methodParams, typeof(XmlDocumentFragment), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2625,7 +2625,7 @@ namespace HeatInterceptHandlers
             methodParams[2] = publicId;
             methodParams[3] = systemId;
             methodParams[4] = internalSubset;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod192), "FILE", "System.Xml.XmlDocument.CreateDocumentType(String, String, String, String)", methodParams, typeof(XmlDocumentType), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod192), "FILE", "System.Xml.XmlDocument.CreateDocumentType(String, String, String, String)", methodParams, typeof(XmlDocumentType), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2647,7 +2647,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = data;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod193), "FILE", "System.Xml.XmlDocument.CreateComment(String)", methodParams, typeof(XmlComment), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod193), "FILE", "System.Xml.XmlDocument.CreateComment(String)", methodParams, typeof(XmlComment), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2669,7 +2669,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = data;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod194), "FILE", "System.Xml.XmlDocument.CreateCDataSection(String)", methodParams, typeof(XmlCDataSection), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod194), "FILE", "System.Xml.XmlDocument.CreateCDataSection(String)", methodParams, typeof(XmlCDataSection), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2692,7 +2692,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod195), "FILE", "System.Xml.XmlDocument.set_XmlResolver(XmlResolver)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod195), "FILE", "System.Xml.XmlDocument.set_XmlResolver(XmlResolver)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2712,7 +2712,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod196), "FILE", "System.Xml.XmlDocument.get_DocumentType()", methodParams, typeof(XmlDocumentType), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod196), "FILE", "System.Xml.XmlDocument.get_DocumentType()", methodParams, typeof(XmlDocumentType), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2734,7 +2734,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = xw;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod197), "FILE", "System.Xml.XmlDocument.WriteContentTo(XmlWriter)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod197), "FILE", "System.Xml.XmlDocument.WriteContentTo(XmlWriter)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2755,7 +2755,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = w;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod198), "FILE", "System.Xml.XmlDocument.WriteTo(XmlWriter)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod198), "FILE", "System.Xml.XmlDocument.WriteTo(XmlWriter)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2774,7 +2774,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod199), "FILE", "System.Xml.XmlDocument.get_BaseURI()", methodParams, typeof(string), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod199), "FILE", "System.Xml.XmlDocument.get_BaseURI()", methodParams, typeof(string), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2797,7 +2797,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod200), "FILE", "System.Xml.XmlDocument.set_InnerXml(String)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod200), "FILE", "System.Xml.XmlDocument.set_InnerXml(String)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2816,7 +2816,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod201), "FILE", "System.Xml.XmlDocument.get_InnerXml()", methodParams, typeof(string), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod201), "FILE", "System.Xml.XmlDocument.get_InnerXml()", methodParams, typeof(string), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2838,7 +2838,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod202), "FILE", "System.Xml.XmlDocument.get_IsReadOnly()", methodParams, typeof(bool), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod202), "FILE", "System.Xml.XmlDocument.get_IsReadOnly()", methodParams, typeof(bool), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2862,7 +2862,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod203), "FILE", "System.Xml.XmlDocument.get_LocalName()", methodParams, typeof(string), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod203), "FILE", "System.Xml.XmlDocument.get_LocalName()", methodParams, typeof(string), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2884,7 +2884,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = deep;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod204), "FILE", "System.Xml.XmlDocument.CloneNode(Boolean)", methodParams, typeof(XmlNode), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod204), "FILE", "System.Xml.XmlDocument.CloneNode(Boolean)", methodParams, typeof(XmlNode), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2905,7 +2905,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod205), "FILE", "System.Xml.XmlDocument.get_OwnerDocument()", methodParams, typeof(XmlDocument), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod205), "FILE", "System.Xml.XmlDocument.get_OwnerDocument()", methodParams, typeof(XmlDocument), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2926,7 +2926,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod206), "FILE", "System.Xml.XmlDocument.get_NodeType()", methodParams, typeof(XmlNodeType), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod206), "FILE", "System.Xml.XmlDocument.get_NodeType()", methodParams, typeof(XmlNodeType), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2949,7 +2949,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod207), "FILE", "System.Xml.XmlDocument.get_Name()", methodParams, typeof(string), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod207), "FILE", "System.Xml.XmlDocument.get_Name()", methodParams, typeof(string), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2970,7 +2970,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod208), "FILE", "System.Xml.XmlDocument.get_Implementation()", methodParams, typeof(XmlImplementation), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod208), "FILE", "System.Xml.XmlDocument.get_Implementation()", methodParams, typeof(XmlImplementation), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -2992,7 +2992,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod209), "FILE", "System.Xml.XmlDocument.get_DocumentElement()", methodParams, typeof(XmlElement), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod209), "FILE", "System.Xml.XmlDocument.get_DocumentElement()", methodParams, typeof(XmlElement), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3015,7 +3015,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = name;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod210), "FILE", "System.Xml.XmlDocument.CreateAttribute(String)", methodParams, typeof(XmlAttribute), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod210), "FILE", "System.Xml.XmlDocument.CreateAttribute(String)", methodParams, typeof(XmlAttribute), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3038,7 +3038,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = name;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod211), "FILE", "System.Xml.XmlDocument.CreateElement(String)", methodParams, typeof(XmlElement), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod211), "FILE", "System.Xml.XmlDocument.CreateElement(String)", methodParams, typeof(XmlElement), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3061,7 +3061,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = methodIntercept; 
             methodParams[1] = qualifiedName;
             methodParams[2] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod212), "FILE", "System.Xml.XmlDocument.CreateAttribute(String, String)", methodParams, typeof(XmlAttribute), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod212), "FILE", "System.Xml.XmlDocument.CreateAttribute(String, String)", methodParams, typeof(XmlAttribute), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3085,7 +3085,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = methodIntercept; 
             methodParams[1] = qualifiedName;
             methodParams[2] = namespaceURI;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod213), "FILE", "System.Xml.XmlDocument.CreateElement(String, String)", methodParams, typeof(XmlElement), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod213), "FILE", "System.Xml.XmlDocument.CreateElement(String, String)", methodParams, typeof(XmlElement), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3106,7 +3106,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod214), "FILE", "System.Xml.XmlDocument.get_NameTable()", methodParams, typeof(XmlNameTable), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod214), "FILE", "System.Xml.XmlDocument.get_NameTable()", methodParams, typeof(XmlNameTable), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3127,7 +3127,7 @@ namespace HeatInterceptHandlers
             object retValue = null;
             Exception exception = null;
             methodParams[0] = methodIntercept; 
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod215), "FILE", "System.Xml.XmlDocument.get_PreserveWhitespace()", methodParams, typeof(bool), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod215), "FILE", "System.Xml.XmlDocument.get_PreserveWhitespace()", methodParams, typeof(bool), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3149,7 +3149,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod216), "FILE", "System.Xml.XmlDocument.set_PreserveWhitespace(Boolean)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod216), "FILE", "System.Xml.XmlDocument.set_PreserveWhitespace(Boolean)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3170,7 +3170,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod217), "FILE", "System.Xml.XmlDocument.add_NodeInserting(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod217), "FILE", "System.Xml.XmlDocument.add_NodeInserting(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3191,7 +3191,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod218), "FILE", "System.Xml.XmlDocument.remove_NodeInserting(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod218), "FILE", "System.Xml.XmlDocument.remove_NodeInserting(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3211,7 +3211,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod219), "FILE", "System.Xml.XmlDocument.add_NodeInserted(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod219), "FILE", "System.Xml.XmlDocument.add_NodeInserted(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3231,7 +3231,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod220), "FILE", "System.Xml.XmlDocument.remove_NodeInserted(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod220), "FILE", "System.Xml.XmlDocument.remove_NodeInserted(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3251,7 +3251,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod221), "FILE", "System.Xml.XmlDocument.add_NodeRemoving(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod221), "FILE", "System.Xml.XmlDocument.add_NodeRemoving(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3271,7 +3271,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod222), "FILE", "System.Xml.XmlDocument.remove_NodeRemoving(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod222), "FILE", "System.Xml.XmlDocument.remove_NodeRemoving(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3291,7 +3291,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod223), "FILE", "System.Xml.XmlDocument.add_NodeRemoved(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod223), "FILE", "System.Xml.XmlDocument.add_NodeRemoved(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3311,7 +3311,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod224), "FILE", "System.Xml.XmlDocument.remove_NodeRemoved(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod224), "FILE", "System.Xml.XmlDocument.remove_NodeRemoved(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3331,7 +3331,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod225), "FILE", "System.Xml.XmlDocument.add_NodeChanging(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod225), "FILE", "System.Xml.XmlDocument.add_NodeChanging(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3351,7 +3351,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod226), "FILE", "System.Xml.XmlDocument.remove_NodeChanging(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod226), "FILE", "System.Xml.XmlDocument.remove_NodeChanging(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3371,7 +3371,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod227), "FILE", "System.Xml.XmlDocument.add_NodeChanged(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod227), "FILE", "System.Xml.XmlDocument.add_NodeChanged(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3391,7 +3391,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = methodIntercept; 
             methodParams[1] = value;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod228), "FILE", "System.Xml.XmlDocument.remove_NodeChanged(XmlNodeChangedEventHandler)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod228), "FILE", "System.Xml.XmlDocument.remove_NodeChanged(XmlNodeChangedEventHandler)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3413,7 +3413,7 @@ namespace HeatInterceptHandlers
             methodParams[0] = constructorIntercept; 
             // The signature string uses "ctor()" for the constructor, with typeof(void) as its
             // result type.
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod229), "FILE", "System.Xml.XmlDocument.ctor()", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod229), "FILE", "System.Xml.XmlDocument.ctor()", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)
@@ -3434,7 +3434,7 @@ namespace HeatInterceptHandlers
             Exception exception = null;
             methodParams[0] = constructorIntercept; 
             methodParams[1] = nt;
-            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod230), "FILE", "System.Xml.XmlDocument.ctor(XmlNameTable)", methodParams, typeof(void), out retValue, out exception);
+            ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod230), "FILE", "System.Xml.XmlDocument.ctor(XmlNameTable)", methodParams, typeof(void), ref retValue, ref exception);
 	
             DotNetReplacementLibrary.EnableNativeInterception();
             if (exception != null)

@@ -46,9 +46,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             // Interception is restored before any exception is raised, so a throw does not leave
             // native interception disabled for this caller.
@@ -148,9 +148,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -224,9 +224,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -297,9 +297,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -376,9 +376,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -453,9 +453,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -533,9 +533,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -608,9 +608,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -682,9 +682,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 
@@ -759,9 +759,9 @@ namespace HeatInterceptHandlers {
                 // Return type
                 typeof(void),
                 // out - Return value from method
-                out retVal,
+                ref retVal,
                 // out - Exception thrown, if any
-                out exceptionThrown);
+                ref exceptionThrown);
 
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
 

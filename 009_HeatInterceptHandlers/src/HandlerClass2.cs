@@ -1,7 +1,7 @@
 using System;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 using System.Xml;
 
 namespace HeatInterceptHandlers

@@ -1,6 +1,6 @@
 using System;
 using HeatDotNet;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 using System.Xml;
 using Replacement;
 namespace HeatInterceptHandlers

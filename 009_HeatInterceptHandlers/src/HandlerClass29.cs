@@ -5,7 +5,7 @@ using System;
 using System.Xml;
 using System.Text;
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 using HeatDotNet;
 
 

@@ -3,7 +3,7 @@ using System.Xml;
 using System.Security.Policy;
 using System.Security.Permissions;
 using System.Net;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 using HeatDotNet;
 using Replacement;
 namespace HeatInterceptHandlers {

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Security.Policy;
 using System.Security.Permissions;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 using HeatDotNet;
 using Replacement;
 namespace HeatInterceptHandlers {

@@ -1,5 +1,5 @@
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 using System;
 
 using System.Xml;

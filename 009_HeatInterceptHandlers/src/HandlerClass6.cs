@@ -1,10 +1,9 @@
 using System;
 using System.Xml;
-using System.Windows.Forms;
 
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemXMLReplacementLibrary;
+using static Replacement.SystemXMLReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

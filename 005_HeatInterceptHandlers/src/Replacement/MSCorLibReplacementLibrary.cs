@@ -1,4 +1,3 @@
-using Heat;
 
 namespace Replacement
 {

@@ -366,7 +366,7 @@ namespace HeatInterceptHandlers
    // Slot 0 must be the intercept info and the remaining slots must follow the member's parameter
    // order, because the CallerMethod strips slot 0 and passes the rest positionally.
    paramObjs[1] = comp;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    // The signature string and typeof(void) tell the test runner which member is being exercised
    // and what return type its results must match.
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod61, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.CopyFromComponent(IComponent)", paramObjs, typeof(void), ref retValue, ref exception);
@@ -388,7 +388,7 @@ namespace HeatInterceptHandlers
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
    paramObjs[1] = savedState;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod62, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.Rollback(IDictionary)", paramObjs, typeof(void), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -404,7 +404,7 @@ namespace HeatInterceptHandlers
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
    paramObjs[1] = stateSaver;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod63, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.Install(IDictionary)", paramObjs, typeof(void), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -419,7 +419,7 @@ namespace HeatInterceptHandlers
    object retValue  = null;
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    // typeof(String) lets the runner return or substitute a string result for the property.
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod64, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.get_HelpText()", paramObjs, typeof(String), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
@@ -437,7 +437,7 @@ namespace HeatInterceptHandlers
    object retValue  = null;
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod65, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.get_Password()", paramObjs, typeof(String), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -454,7 +454,7 @@ namespace HeatInterceptHandlers
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
    paramObjs[1] = value;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod66, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.set_Password(String)", paramObjs, typeof(void), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -469,7 +469,7 @@ namespace HeatInterceptHandlers
    object retValue  = null;
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod67, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.get_Account()", paramObjs, typeof(ServiceAccount), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -488,7 +488,7 @@ namespace HeatInterceptHandlers
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
    paramObjs[1] = value;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod68, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.set_Account(ServiceAccount)", paramObjs, typeof(void), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -503,7 +503,7 @@ namespace HeatInterceptHandlers
    object retValue  = null;
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod69, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.get_Username()", paramObjs, typeof(String), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -520,7 +520,7 @@ namespace HeatInterceptHandlers
    Exception exception  = null;
    paramObjs[0] = methodIntercept;
    paramObjs[1] = value;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod70, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.set_Username(String)", paramObjs, typeof(void), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)
@@ -539,7 +539,7 @@ namespace HeatInterceptHandlers
    object retValue  = null;
    Exception exception  = null;
    paramObjs[0] = constructorIntercept;
-   SystemServiceProcessReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
+   DotNetReplacementLibrary replacementLibrary = SystemServiceProcessReplacementLibrary.ReplacementLibrary;
    replacementLibrary.RunStandardTestsAndGetResults(CallerMethod71, "PROCESS", "System.ServiceProcess.ServiceProcessInstaller.ctor()", paramObjs, typeof(void), ref retValue, ref exception);
    DotNetReplacementLibrary.EnableNativeInterception();
    if (exception != null)

@@ -1,5 +1,3 @@
-using HEAT.DotNet;
-using ReflectedTypesEmit;
 
 namespace Replacement
 {
