@@ -36,6 +36,12 @@ namespace CustomTestProjectGenerator
 		private GuiSupport.MessageBalloon msgBalloon;
 		private System.Windows.Forms.FolderBrowserDialog folderBrowser;
 
+		public CIProjectOptions()
+		{
+			InitializeComponent();
+			btnBrowseLocation.Click += new EventHandler(btnBrowseLocation_ClickHandler);
+		}
+
 		/// <summary>
 		/// Hides the balloon, if one was created, so it does not stay on screen after the page is
 		/// left.
@@ -45,6 +51,20 @@ namespace CustomTestProjectGenerator
 			//Close any message balloons.
 			if(msgBalloon!=null)
 				msgBalloon.Hide();
+		}
+
+		/// <summary>
+		/// False, with the balloon shown under the name box, when the name is empty or not letters
+		/// only; the wizard then keeps the page.
+		/// </summary>
+		public bool CheckProjectName()
+		{
+			if(IsProjectNameValid() && tbProjectName.Text.Length > 0)
+				return true;
+			if(msgBalloon == null)
+				msgBalloon = new GuiSupport.MessageBalloon();
+			msgBalloon.ShowBalloon(tbProjectName, "Give the project a name of letters only (A-Z, a-z): no digits, spaces or other characters.");
+			return false;
 		}
 
 		/// <summary>

@@ -21,6 +21,11 @@ namespace CustomTestProjectGenerator
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
+		public CIProjectSummary()
+		{
+			InitializeComponent();
+		}
+
 		/// <summary>
 		/// Must stay between 0 and 4, the bar's Minimum and Maximum, or the ProgressBar throws. For
 		/// example, 2 shows the bar half full.

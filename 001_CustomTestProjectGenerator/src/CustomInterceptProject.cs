@@ -29,6 +29,14 @@ namespace CustomTestProjectGenerator
         private System.Windows.Forms.CheckBox chkProcessChain;
         private System.ComponentModel.Container components;
 
+        public CustomInterceptProject()
+        {
+            InitializeComponent();
+            btnBrowseApp.Click += new System.EventHandler(btnBrowseApp_ClickHandler);
+            rbNativeApp.CheckedChanged += new System.EventHandler(radio_CheckedChangedHandler);
+            rbDotNetApp.CheckedChanged += new System.EventHandler(radio_CheckedChangedHandler);
+        }
+
         public string AutPath
         {
             get { return tbAUT.Text; }
@@ -278,6 +286,16 @@ namespace CustomTestProjectGenerator
 
         }
 		#endregion
+
+		private void btnBrowseApp_ClickHandler(object sender, System.EventArgs e)
+		{
+			// Created on first use and then kept, so the dialog opens where it was left.
+			if(browseDialog == null)
+				browseDialog = new OpenFileDialog();
+			browseDialog.Filter = "Executables (*.exe)|*.exe|All files (*.*)|*.*";
+			if(browseDialog.ShowDialog(this) == DialogResult.OK)
+				tbAUT.Text = browseDialog.FileName;
+		}
 
 		private void radio_CheckedChangedHandler(object sender, System.EventArgs e)
 		{

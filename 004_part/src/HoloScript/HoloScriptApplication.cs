@@ -1,0 +1,71 @@
+namespace HoloScript
+{
+	public delegate void LogsGeneratedDelegate(int logEntryCount);
+	public delegate void ApplicationTerminatedDelegate(HoloScriptApplication application);
+
+	/// <summary>
+	/// One application under test, started and controlled by the engine.
+	/// </summary>
+	public class HoloScriptApplication
+	{
+		private HeatApp.HeatApp heatApp;
+		private string applicationPath;
+
+		/// <summary>Called with the number of log entries when the engine has logged calls.</summary>
+		public LogsGeneratedDelegate OnLogGenerated;
+		/// <summary>Called on the engine's thread when the process has ended.</summary>
+		public ApplicationTerminatedDelegate OnApplicationTerminated;
+
+		public HoloScriptApplication(string path, string commandLine)
+		{
+			applicationPath = path;
+			heatApp = new HeatApp.HeatApp(path, commandLine);
+			heatApp.Exited += delegate
+			{
+				if (OnApplicationTerminated != null)
+					OnApplicationTerminated(this);
+			};
+			heatApp.Start();
+		}
+
+		public string ApplicationPath
+		{
+			get { return applicationPath; }
+		}
+
+		public uint ProcessID
+		{
+			get { return heatApp.ProcessId; }
+		}
+
+		public bool IsPaused
+		{
+			get { return heatApp.IsPaused; }
+		}
+
+		public bool IsRunning
+		{
+			get { return heatApp.IsRunning; }
+		}
+
+		public void PauseApplication()
+		{
+			heatApp.Pause();
+		}
+
+		public void ResumeApplication()
+		{
+			heatApp.Resume();
+		}
+
+		public void TerminateApplication()
+		{
+			heatApp.Terminate();
+		}
+
+		public void RemoveOnLogGeneratedHandler(LogsGeneratedDelegate handler)
+		{
+			OnLogGenerated -= handler;
+		}
+	}
+}
