@@ -2,7 +2,7 @@ using System;
 using HeatDotNet;
 using Replacement;
 using System.Diagnostics;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -5,7 +5,7 @@ namespace HeatInterceptHandlers
     using System.Text.RegularExpressions;
     using HeatDotNet;
     using Replacement;
-    using Replacement.SystemReplacementLibrary;
+    using static Replacement.SystemReplacementLibrary;
 
     /// <summary>
     /// Every public static method below stands in for the MatchCollection member of the same name.

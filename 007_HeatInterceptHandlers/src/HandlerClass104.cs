@@ -6,7 +6,7 @@ namespace HeatInterceptHandlers
 using System.ComponentModel.Design;
 using Replacement;
 using HeatDotNet;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 	#region DesignerVerb Class
 

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 
 namespace HeatInterceptHandlers

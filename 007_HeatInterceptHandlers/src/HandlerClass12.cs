@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 using System.ComponentModel;
 using System.Globalization;

@@ -5,7 +5,7 @@ using System.Security.Permissions;
 using System.Security.Principal;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 
 

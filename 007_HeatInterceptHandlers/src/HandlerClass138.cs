@@ -1,6 +1,6 @@
 using System;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 using System.Net;
 using System.Net.Sockets;

@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

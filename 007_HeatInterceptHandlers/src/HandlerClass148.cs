@@ -1,7 +1,7 @@
 using System;
 using System.Reflection.Emit;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using System.Net;
@@ -386,7 +386,7 @@ namespace HeatInterceptHandlers
   newParams[1] = socketAddress; 
   // The signature string identifies this member to the tests. The typeof argument tells them which
   // result type a substitute must have.
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1234), "NETWORK", "System.Net.IPEndPoint.Create(SocketAddress)", newParams, typeof(EndPoint), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1234), "NETWORK", "System.Net.IPEndPoint.Create(SocketAddress)", newParams, typeof(EndPoint), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   // A reported exception takes priority over any returned value.
   if (newException != null)
@@ -403,7 +403,7 @@ namespace HeatInterceptHandlers
   object newRetValue = null; 
   Exception newException = null; 
   newParams[0] = methodIntercept; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1235), "NETWORK", "System.Net.IPEndPoint.Serialize()", newParams, typeof(SocketAddress), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1235), "NETWORK", "System.Net.IPEndPoint.Serialize()", newParams, typeof(SocketAddress), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -421,7 +421,7 @@ namespace HeatInterceptHandlers
   object newRetValue = null; 
   Exception newException = null; 
   newParams[0] = methodIntercept; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1236), "NETWORK", "System.Net.IPEndPoint.get_AddressFamily()", newParams, typeof(AddressFamily), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1236), "NETWORK", "System.Net.IPEndPoint.get_AddressFamily()", newParams, typeof(AddressFamily), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -438,7 +438,7 @@ namespace HeatInterceptHandlers
   object newRetValue = null; 
   Exception newException = null; 
   newParams[0] = methodIntercept; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1237), "NETWORK", "System.Net.IPEndPoint.GetHashCode()", newParams, typeof(int), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1237), "NETWORK", "System.Net.IPEndPoint.GetHashCode()", newParams, typeof(int), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -456,7 +456,7 @@ namespace HeatInterceptHandlers
   Exception newException = null; 
   newParams[0] = methodIntercept; 
   newParams[1] = comparand; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1238), "NETWORK", "System.Net.IPEndPoint.Equals(Object)", newParams, typeof(bool), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1238), "NETWORK", "System.Net.IPEndPoint.Equals(Object)", newParams, typeof(bool), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -472,7 +472,7 @@ namespace HeatInterceptHandlers
   object newRetValue = null; 
   Exception newException = null; 
   newParams[0] = methodIntercept; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1239), "NETWORK", "System.Net.IPEndPoint.ToString()", newParams, typeof(string), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1239), "NETWORK", "System.Net.IPEndPoint.ToString()", newParams, typeof(string), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -486,7 +486,7 @@ namespace HeatInterceptHandlers
   object newRetValue = null; 
   Exception newException = null; 
   newParams[0] = methodIntercept; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1240), "NETWORK", "System.Net.IPEndPoint.get_Address()", newParams, typeof(IPAddress), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1240), "NETWORK", "System.Net.IPEndPoint.get_Address()", newParams, typeof(IPAddress), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -504,7 +504,7 @@ namespace HeatInterceptHandlers
   Exception newException = null; 
   newParams[0] = methodIntercept; 
   newParams[1] = value; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1241), "NETWORK", "System.Net.IPEndPoint.set_Address(IPAddress)", newParams, typeof(void), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1241), "NETWORK", "System.Net.IPEndPoint.set_Address(IPAddress)", newParams, typeof(void), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -521,7 +521,7 @@ namespace HeatInterceptHandlers
   object newRetValue = null; 
   Exception newException = null; 
   newParams[0] = methodIntercept; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1242), "NETWORK", "System.Net.IPEndPoint.get_Port()", newParams, typeof(int), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1242), "NETWORK", "System.Net.IPEndPoint.get_Port()", newParams, typeof(int), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -537,7 +537,7 @@ namespace HeatInterceptHandlers
   newParams[0] = methodIntercept; 
   // The port is boxed as Int32 to match the set_Port(Int32) signature string.
   newParams[1] = value; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1243), "NETWORK", "System.Net.IPEndPoint.set_Port(Int32)", newParams, typeof(void), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1243), "NETWORK", "System.Net.IPEndPoint.set_Port(Int32)", newParams, typeof(void), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -557,7 +557,7 @@ namespace HeatInterceptHandlers
   // The long address is boxed as Int64, matching the ctor(Int64, Int32) signature string.
   newParams[1] = address; 
   newParams[2] = port; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1244), "NETWORK", "System.Net.IPEndPoint.ctor(Int64, Int32)", newParams, typeof(void), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1244), "NETWORK", "System.Net.IPEndPoint.ctor(Int64, Int32)", newParams, typeof(void), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 
@@ -576,7 +576,7 @@ namespace HeatInterceptHandlers
   newParams[0] = constructorIntercept; 
   newParams[1] = address; 
   newParams[2] = port; 
-  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1245), "NETWORK", "System.Net.IPEndPoint.ctor(IPAddress, Int32)", newParams, typeof(void), out newRetValue, out newException);
+  ReplacementLibrary.RunStandardTestsAndGetResults(new OriginalMethodCaller(CallerMethod1245), "NETWORK", "System.Net.IPEndPoint.ctor(IPAddress, Int32)", newParams, typeof(void), ref newRetValue, ref newException);
   DotNetReplacementLibrary.EnableNativeInterception();
   if (newException != null)
    HeatDotNet.Interception.ThrowException(newException); 

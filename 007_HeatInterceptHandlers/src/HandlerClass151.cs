@@ -5,7 +5,7 @@ namespace HeatInterceptHandlers
 	using System.Net;
 	using System.Net.Cache;
 	using System.Net.NetworkInformation;
-	using Replacement.SystemReplacementLibrary;
+	using static Replacement.SystemReplacementLibrary;
 	using HeatDotNet;
 
 	using System.Security.Cryptography.X509Certificates;

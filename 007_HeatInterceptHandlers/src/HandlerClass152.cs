@@ -4,7 +4,7 @@ using System.Net.Sockets;
 
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

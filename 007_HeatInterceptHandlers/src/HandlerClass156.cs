@@ -3,7 +3,7 @@ using System.Net;
 using System.Collections.Specialized;
 using System.IO;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

@@ -4,7 +4,7 @@ using System.Net;
 using System.Runtime.Remoting.Messaging;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers {
     /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using System.Collections;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

@@ -3,7 +3,7 @@
     using HeatDotNet;
     
     using Replacement;
-    using Replacement.SystemReplacementLibrary;
+    using static Replacement.SystemReplacementLibrary;
     
     
     namespace HeatInterceptHandlers

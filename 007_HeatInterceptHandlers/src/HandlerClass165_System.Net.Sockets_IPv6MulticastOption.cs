@@ -1,8 +1,7 @@
 using System;
 using HeatDotNet;
 using Replacement;
-using ReplacementAttributes;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

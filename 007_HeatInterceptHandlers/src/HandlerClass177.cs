@@ -3,7 +3,7 @@ using System.IO;
 using System.Reflection.Emit;
 using System.Security.Cryptography;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 
 namespace HeatInterceptHandlers

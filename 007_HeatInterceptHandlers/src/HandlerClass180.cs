@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatInterceptHandlers;
 using HeatDotNet;
 

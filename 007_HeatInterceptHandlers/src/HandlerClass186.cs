@@ -1,6 +1,6 @@
 using System;
 using HeatDotNet;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using Replacement;
 
 namespace HeatInterceptHandlers

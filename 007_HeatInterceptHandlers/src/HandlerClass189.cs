@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Security;
 using System.Security.Permissions;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

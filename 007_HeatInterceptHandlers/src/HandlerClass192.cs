@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers {
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Diagnostics;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers
@@ -42,7 +42,7 @@ namespace HeatInterceptHandlers
 
 			// The signature text and the expected return type go to the engine along with the
 			// arguments. typeof(void) here means any value the engine puts in retValue is ignored.
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.EndInit()", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.EndInit()", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			// Interception is switched back on before any rethrow. Without this, a failing call
@@ -62,7 +62,7 @@ namespace HeatInterceptHandlers
 		/// and nothing invoked, when the array length is wrong. Otherwise it returns true, whether
 		/// the member succeeded or threw.
 		/// </summary>
-		private static bool CallerMethod1814(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1814(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// The expected length is 1 (intercept info only). Any other length means the array was
 			// not built by the matching handler.
@@ -140,7 +140,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1815;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.BeginInit()", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.BeginInit()", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -154,7 +154,7 @@ namespace HeatInterceptHandlers
 		/// <summary>
 		/// Runs the real BeginInit. It expects a one-slot array.
 		/// </summary>
-		private static bool CallerMethod1815(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1815(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -214,7 +214,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1816;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CategoryName()", parameters, typeof( string ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CategoryName()", parameters, typeof( string ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -228,7 +228,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1816(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1816(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -293,7 +293,7 @@ namespace HeatInterceptHandlers
 
 			// The signature text lists the parameter type (String). Handlers that share a member
 			// name are told apart only by this text and by the array length.
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_CategoryName(String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_CategoryName(String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -304,7 +304,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1817(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1817(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// Two slots are expected: the intercept info plus the value.
 			if (paramObjs.Length != 2)
@@ -366,7 +366,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1818;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CounterHelp()", parameters, typeof( string ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CounterHelp()", parameters, typeof( string ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -378,7 +378,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1818(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1818(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -436,7 +436,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1819;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CounterName()", parameters, typeof( string ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CounterName()", parameters, typeof( string ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -448,7 +448,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1819(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1819(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -507,7 +507,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1820;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_CounterName(String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_CounterName(String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -518,7 +518,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1820(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1820(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 2)
 			{
@@ -578,7 +578,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1821;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CounterType()", parameters, typeof( PerformanceCounterType ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_CounterType()", parameters, typeof( PerformanceCounterType ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -592,7 +592,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1821(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1821(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -650,7 +650,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1822;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_InstanceName()", parameters, typeof( string ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_InstanceName()", parameters, typeof( string ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -662,7 +662,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1822(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1822(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -721,7 +721,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1823;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_InstanceName(String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_InstanceName(String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -732,7 +732,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1823(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1823(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 2)
 			{
@@ -791,7 +791,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1824;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_ReadOnly()", parameters, typeof( bool ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_ReadOnly()", parameters, typeof( bool ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -804,7 +804,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1824(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1824(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -863,7 +863,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1825;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_ReadOnly(Boolean)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_ReadOnly(Boolean)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -874,7 +874,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1825(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1825(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 2)
 			{
@@ -933,7 +933,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1826;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_MachineName()", parameters, typeof( string ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_MachineName()", parameters, typeof( string ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -945,7 +945,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1826(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1826(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1004,7 +1004,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1827;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_MachineName(String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_MachineName(String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1015,7 +1015,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1827(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1827(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 2)
 			{
@@ -1074,7 +1074,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1828;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_RawValue()", parameters, typeof( long ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.get_RawValue()", parameters, typeof( long ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1088,7 +1088,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1828(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1828(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1147,7 +1147,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1829;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_RawValue(Int64)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.set_RawValue(Int64)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1158,7 +1158,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1829(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1829(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 2)
 			{
@@ -1217,7 +1217,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1830;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.Close()", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.Close()", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1228,7 +1228,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1830(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1830(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1287,7 +1287,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1831;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.Decrement()", parameters, typeof( long ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.Decrement()", parameters, typeof( long ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1300,7 +1300,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1831(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1831(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1360,7 +1360,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1832;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.IncrementBy(Int64)", parameters, typeof( long ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.IncrementBy(Int64)", parameters, typeof( long ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1372,7 +1372,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1832(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1832(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// Two slots are expected: the intercept info plus the increment.
 			if (paramObjs.Length != 2)
@@ -1431,7 +1431,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1833;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.Increment()", parameters, typeof( long ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.Increment()", parameters, typeof( long ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1443,7 +1443,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1833(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1833(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1502,7 +1502,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1834;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.NextSample()", parameters, typeof( CounterSample ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.NextSample()", parameters, typeof( CounterSample ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1515,7 +1515,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1834(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1834(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1573,7 +1573,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1835;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.NextValue()", parameters, typeof( float ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.NextValue()", parameters, typeof( float ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1586,7 +1586,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1835(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1835(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1644,7 +1644,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1836;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.RemoveInstance()", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.RemoveInstance()", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1655,7 +1655,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1836(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1836(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1714,7 +1714,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1837;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.CloseSharedResources()", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.CloseSharedResources()", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1725,7 +1725,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1837(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1837(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1787,7 +1787,7 @@ namespace HeatInterceptHandlers
 
 			// The signature text uses "ctor", and the overloads below differ only in its parameter
 			// list.
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor()", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor()", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1802,7 +1802,7 @@ namespace HeatInterceptHandlers
 		/// Runs the real constructor. Unlike the member callers, it changes only native
 		/// interception and does not touch thread interception or force original code.
 		/// </summary>
-		private static bool CallerMethod1838(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1838(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 1)
 			{
@@ -1868,7 +1868,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1839;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, String, String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, String, String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1879,7 +1879,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1839(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1839(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// Five slots are expected: the intercept info plus four names.
 			if (paramObjs.Length != 5)
@@ -1941,7 +1941,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1840;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -1952,7 +1952,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1840(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1840(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// Four slots are expected: the intercept info plus three names.
 			if (paramObjs.Length != 4)
@@ -2015,7 +2015,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1841;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, String, Boolean)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, String, Boolean)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -2026,7 +2026,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1841(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1841(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			// The length check alone cannot detect a string in slot 4 where the bool is expected.
 			if (paramObjs.Length != 5)
@@ -2085,7 +2085,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1842;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -2096,7 +2096,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1842(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1842(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 3)
 			{
@@ -2156,7 +2156,7 @@ namespace HeatInterceptHandlers
 			OriginalMethodCaller callerMethod = CallerMethod1843;
 
 
-			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, Boolean)", parameters, typeof( void ), out retValue, out exception);
+			ReplacementLibrary.RunStandardTestsAndGetResults(callerMethod, "PROCESS", "System.Diagnostics.PerformanceCounter.ctor(String, String, Boolean)", parameters, typeof( void ), ref retValue, ref exception);
 
 
 			DotNetReplacementLibrary.EnableNativeInterception();
@@ -2167,7 +2167,7 @@ namespace HeatInterceptHandlers
 
 		}
 
-		private static bool CallerMethod1843(object[] paramObjs, out object retValue, out Exception exception)
+		private static bool CallerMethod1843(object[] paramObjs, ref object retValue, ref Exception exception)
 		{
 			if (paramObjs.Length != 4)
 			{

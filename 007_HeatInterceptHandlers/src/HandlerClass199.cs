@@ -5,7 +5,7 @@ namespace HeatInterceptHandlers
 	using System.IO;
 	using HeatDotNet;
 	using Replacement;
-	using Replacement.SystemReplacementLibrary;
+	using static Replacement.SystemReplacementLibrary;
 
 	/// <summary>
 	/// Static handlers for the members of System.Diagnostics.PerformanceCounterCategory. Each

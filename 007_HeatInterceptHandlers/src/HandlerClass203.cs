@@ -4,7 +4,7 @@ using System.Diagnostics;
 
 using HeatDotNet;
 using Replacement;
-using ReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

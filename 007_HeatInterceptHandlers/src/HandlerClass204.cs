@@ -5,7 +5,7 @@ using System.Diagnostics;
 
 using HeatDotNet;
 using Replacement;
-using ReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -4,7 +4,7 @@ namespace HeatInterceptHandlers
 	using System.Diagnostics;
 	using HeatDotNet;
 	using Replacement;
-	using ReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+	using static Replacement.SystemReplacementLibrary;
 
 	[InterceptTypeName ("System.Diagnostics.ProcessModule")]
 	public partial class HandlerClass206

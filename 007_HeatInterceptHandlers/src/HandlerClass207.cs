@@ -5,7 +5,7 @@ namespace HeatInterceptHandlers
 	using System.Diagnostics;
 	using HeatDotNet;
 	using Replacement;
-	using ReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+	using static Replacement.SystemReplacementLibrary;
 
 	[InterceptTypeName ("System.Diagnostics.ProcessModuleCollection")]
 	public partial class HandlerClass207

@@ -38,8 +38,6 @@
  using System.Web.Caching;
  using System.Web.Configuration;
  using System.Web.Hosting;
- using System.Web.Http;
- using System.Web.Mvc;
  using System.Web.Routing;
  using System.Web.Security;
  using System.Web.SessionState;
@@ -53,7 +51,7 @@
 
  using HeatDotNet;
  using Replacement;
- using Replacement.SystemReplacementLibrary;
+ using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

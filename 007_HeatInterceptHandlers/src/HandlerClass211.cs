@@ -2,7 +2,7 @@ using System;
 using HeatDotNet;
 using System.Configuration;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -8,7 +8,7 @@ using System.Reflection;
 using System.Reflection.Emit;
 
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

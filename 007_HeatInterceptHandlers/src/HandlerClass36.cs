@@ -1,9 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using NativeReplacement;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 // Intercept for class System.ComponentModel.DefaultPropertyAttribute

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

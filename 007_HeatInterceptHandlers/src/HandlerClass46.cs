@@ -392,8 +392,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.IsValid(ITypeDescriptorContext, Object)",
 				originalMethodCallParams,
 				typeof(bool),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -436,8 +436,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.GetStandardValuesSupported(ITypeDescriptorContext)",
 				originalMethodCallParams,
 				typeof(bool),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -479,8 +479,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.GetStandardValuesExclusive(ITypeDescriptorContext)",
 				originalMethodCallParams,
 				typeof(bool),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -523,8 +523,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.GetStandardValues(ITypeDescriptorContext)",
 				originalMethodCallParams,
 				typeof(global::System.ComponentModel.TypeConverter.StandardValuesCollection),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -572,8 +572,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.ConvertTo(ITypeDescriptorContext, CultureInfo, Object, Type)",
 				originalMethodCallParams,
 				typeof(object),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -619,8 +619,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.ConvertFrom(ITypeDescriptorContext, CultureInfo, Object)",
 				originalMethodCallParams,
 				typeof(object),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -665,8 +665,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.CanConvertTo(ITypeDescriptorContext, Type)",
 				originalMethodCallParams,
 				typeof(bool),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -711,8 +711,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.CanConvertFrom(ITypeDescriptorContext, Type)",
 				originalMethodCallParams,
 				typeof(bool),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			
@@ -757,8 +757,8 @@ namespace HeatInterceptHandlers
 				@"LIBRARY", @"System.ComponentModel.EnumConverter.ctor(Type)",
 				originalMethodCallParams,
 				typeof(void),
-				out varRetValueOut,
-				out varExceptionOut);
+				ref varRetValueOut,
+				ref varExceptionOut);
 
 			#region Cleanup
 			

@@ -14,7 +14,7 @@ using Microsoft.Win32;
 using System.Web;
 
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

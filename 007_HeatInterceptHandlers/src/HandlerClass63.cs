@@ -3,7 +3,7 @@ namespace HeatInterceptHandlers
   using System;
   using System.ComponentModel;
   using Replacement;
-  using Replacement.SystemReplacementLibrary;
+  using static Replacement.SystemReplacementLibrary;
   using HeatDotNet;
   
   /// <summary>

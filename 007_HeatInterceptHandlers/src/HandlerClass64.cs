@@ -1,7 +1,7 @@
 using System;
 using Replacement;
 using HeatDotNet;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

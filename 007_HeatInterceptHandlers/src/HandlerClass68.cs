@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

@@ -4,7 +4,7 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Security;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using System.Security.Principal;
 
 namespace HeatInterceptHandlers

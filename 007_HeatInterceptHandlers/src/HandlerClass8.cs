@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Text.RegularExpressions;
 using Replacement;
-using InterceptCallback;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

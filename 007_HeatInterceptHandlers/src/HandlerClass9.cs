@@ -1,7 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
 using Replacement;
-using InterceptCallback;
 using HeatDotNet;
 
 namespace HeatInterceptHandlers

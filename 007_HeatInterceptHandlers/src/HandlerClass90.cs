@@ -1,5 +1,5 @@
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using System;
 using HeatDotNet;
 

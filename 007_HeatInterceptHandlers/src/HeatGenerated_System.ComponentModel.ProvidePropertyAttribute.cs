@@ -4,13 +4,11 @@ using Type = System.Type;
 using Attribute = System.Attribute;
 using BindingFlags = System.Reflection.BindingFlags;
 using InterceptTypeNameAttribute = HeatDotNet.InterceptTypeNameAttribute;
-using MethodInterceptAttribute = HeatDotNet.MethodInterceptAttribute;
-using ReplacementLibraryAttribute = HeatDotNet.ReplacementLibraryAttribute;
 using OriginalMethodCaller = Replacement.OriginalMethodCaller;
 using Interception = HeatDotNet.Interception;
 using MethodInterceptInfo = HeatDotNet.MethodInterceptInfo;
 using DotNetReplacementLibrary = Replacement.DotNetReplacementLibrary;
-using SystemReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+using SystemReplacementLibrary = Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers {
   /// <summary>
@@ -251,7 +249,7 @@ namespace HeatInterceptHandlers {
     paramObjs[0] = methodIntercept;
     // The runner may call CallerMethod491 and then fills retValue and exception. typeof(object)
     // tells it the expected return type.
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod491, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.get_TypeId()", paramObjs, typeof(object), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod491, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.get_TypeId()", paramObjs, typeof(object), ref retValue, ref exception);
 
 
       // Restores native interception before returning to intercepted code. It must follow the
@@ -273,7 +271,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod492, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.GetHashCode()", paramObjs, typeof(int), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod492, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.GetHashCode()", paramObjs, typeof(int), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -297,7 +295,7 @@ namespace HeatInterceptHandlers {
     Exception exception = null;
     paramObjs[0] = methodIntercept;
     paramObjs[1] = obj;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod493, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.Equals(Object)", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod493, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.Equals(Object)", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -314,7 +312,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod494, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.get_PropertyName()", paramObjs, typeof(string), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod494, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.get_PropertyName()", paramObjs, typeof(string), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -331,7 +329,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod495, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.get_ReceiverTypeName()", paramObjs, typeof(string), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod495, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.get_ReceiverTypeName()", paramObjs, typeof(string), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -354,7 +352,7 @@ namespace HeatInterceptHandlers {
     paramObjs[0] = constructorIntercept;
     paramObjs[1] = propertyName;
     paramObjs[2] = receiverType;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod496, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.ctor(String, Type)", paramObjs, typeof(void), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod496, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.ctor(String, Type)", paramObjs, typeof(void), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -378,7 +376,7 @@ namespace HeatInterceptHandlers {
     paramObjs[0] = constructorIntercept;
     paramObjs[1] = propertyName;
     paramObjs[2] = receiverTypeName;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod497, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.ctor(String, String)", paramObjs, typeof(void), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod497, "LIBRARY", "System.ComponentModel.ProvidePropertyAttribute.ctor(String, String)", paramObjs, typeof(void), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();

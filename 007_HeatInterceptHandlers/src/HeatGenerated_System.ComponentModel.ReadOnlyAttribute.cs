@@ -4,13 +4,11 @@ using Type = System.Type;
 using Attribute = System.Attribute;
 using BindingFlags = System.Reflection.BindingFlags;
 using InterceptTypeNameAttribute = HeatDotNet.InterceptTypeNameAttribute;
-using MethodInterceptAttribute = HeatDotNet.MethodInterceptAttribute;
-using ReplacementLibraryAttribute = HeatDotNet.ReplacementLibraryAttribute;
 using OriginalMethodCaller = Replacement.OriginalMethodCaller;
 using Interception = HeatDotNet.Interception;
 using MethodInterceptInfo = HeatDotNet.MethodInterceptInfo;
 using DotNetReplacementLibrary = Replacement.DotNetReplacementLibrary;
-using SystemReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+using SystemReplacementLibrary = Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers {
   /// <summary>
@@ -172,7 +170,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod498, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.IsDefaultAttribute()", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod498, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.IsDefaultAttribute()", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -190,7 +188,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod499, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.GetHashCode()", paramObjs, typeof(int), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod499, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.GetHashCode()", paramObjs, typeof(int), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -208,7 +206,7 @@ namespace HeatInterceptHandlers {
     Exception exception = null;
     paramObjs[0] = methodIntercept;
     paramObjs[1] = value;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod500, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.Equals(Object)", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod500, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.Equals(Object)", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -225,7 +223,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod501, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.get_IsReadOnly()", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod501, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.get_IsReadOnly()", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -247,7 +245,7 @@ namespace HeatInterceptHandlers {
     Exception exception = null;
     paramObjs[0] = constructorIntercept;
     paramObjs[1] = isReadOnly;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod502, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.ctor(Boolean)", paramObjs, typeof(void), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod502, "LIBRARY", "System.ComponentModel.ReadOnlyAttribute.ctor(Boolean)", paramObjs, typeof(void), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();

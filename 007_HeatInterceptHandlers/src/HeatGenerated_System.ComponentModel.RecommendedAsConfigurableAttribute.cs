@@ -4,13 +4,11 @@ using Type = System.Type;
 using Attribute = System.Attribute;
 using BindingFlags = System.Reflection.BindingFlags;
 using InterceptTypeNameAttribute = HeatDotNet.InterceptTypeNameAttribute;
-using MethodInterceptAttribute = HeatDotNet.MethodInterceptAttribute;
-using ReplacementLibraryAttribute = HeatDotNet.ReplacementLibraryAttribute;
 using OriginalMethodCaller = Replacement.OriginalMethodCaller;
 using Interception = HeatDotNet.Interception;
 using MethodInterceptInfo = HeatDotNet.MethodInterceptInfo;
 using DotNetReplacementLibrary = Replacement.DotNetReplacementLibrary;
-using SystemReplacementLibrary = Replacement.SystemReplacementLibrary.ReplacementLibrary;
+using SystemReplacementLibrary = Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers {
   /// <summary>
@@ -173,7 +171,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod503, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.IsDefaultAttribute()", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod503, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.IsDefaultAttribute()", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -192,7 +190,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod504, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.GetHashCode()", paramObjs, typeof(int), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod504, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.GetHashCode()", paramObjs, typeof(int), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -210,7 +208,7 @@ namespace HeatInterceptHandlers {
     Exception exception = null;
     paramObjs[0] = methodIntercept;
     paramObjs[1] = obj;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod505, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.Equals(Object)", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod505, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.Equals(Object)", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -227,7 +225,7 @@ namespace HeatInterceptHandlers {
     object retValue = null;
     Exception exception = null;
     paramObjs[0] = methodIntercept;
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod506, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.get_RecommendedAsConfigurable()", paramObjs, typeof(bool), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod506, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.get_RecommendedAsConfigurable()", paramObjs, typeof(bool), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();
@@ -247,7 +245,7 @@ namespace HeatInterceptHandlers {
     paramObjs[1] = recommendedAsConfigurable;
     // The signature string "ctor(Boolean)" must match this overload, because it identifies the
     // member to the runner.
-    SystemReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod507, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.ctor(Boolean)", paramObjs, typeof(void), ref retValue, ref exception);
+    SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(CallerMethod507, "LIBRARY", "System.ComponentModel.RecommendedAsConfigurableAttribute.ctor(Boolean)", paramObjs, typeof(void), ref retValue, ref exception);
 
 
       DotNetReplacementLibrary.EnableNativeInterception();

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Net;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 using HeatDotNet;
 
 

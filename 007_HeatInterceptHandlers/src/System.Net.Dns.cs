@@ -11,7 +11,7 @@ namespace HeatInterceptHandlers
     public class HandlerClass135
     {
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1024(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1024(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             // Both outputs start null so that a rejected call returns with neither a value nor an
             // exception.
@@ -66,7 +66,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1025(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1025(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -106,7 +106,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1026(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1026(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -147,7 +147,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1027(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1027(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -188,7 +188,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1028(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1028(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -225,7 +225,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1029(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1029(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -266,7 +266,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1030(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1030(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -303,7 +303,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1031(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1031(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -341,7 +341,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1032(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1032(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -403,7 +403,7 @@ namespace HeatInterceptHandlers
             // from the other entries so that each overload's configured value and exception tests
             // apply to it alone. The expected type lets a configured value be checked against
             // IPHostEntry.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1024), "NETWORK", "System.Net.Dns.GetHostByName(String)", testParamObjs, typeof(IPHostEntry), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1024), "NETWORK", "System.Net.Dns.GetHostByName(String)", testParamObjs, typeof(IPHostEntry), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -436,7 +436,7 @@ namespace HeatInterceptHandlers
             // overload so that tests can target each one separately.
             testParamObjs[1] = address;
             // CallerMethod1025 expects 2 slots, matching the array built here.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1025), "NETWORK", "System.Net.Dns.GetHostByAddress(String)", testParamObjs, typeof(IPHostEntry), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1025), "NETWORK", "System.Net.Dns.GetHostByAddress(String)", testParamObjs, typeof(IPHostEntry), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -469,7 +469,7 @@ namespace HeatInterceptHandlers
             testParamObjs[1] = address;
             // This key must differ from the String overload's key, because both handlers share the
             // name GetHostByAddress.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1026), "NETWORK", "System.Net.Dns.GetHostByAddress(IPAddress)", testParamObjs, typeof(IPHostEntry), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1026), "NETWORK", "System.Net.Dns.GetHostByAddress(IPAddress)", testParamObjs, typeof(IPHostEntry), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -496,7 +496,7 @@ namespace HeatInterceptHandlers
             testParamObjs[0] = methodIntercept;
             // A one-slot array matches the length check in CallerMethod1027. The String type tells
             // the tests what kind of value to return.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1027), "NETWORK", "System.Net.Dns.GetHostName()", testParamObjs, typeof(String), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1027), "NETWORK", "System.Net.Dns.GetHostName()", testParamObjs, typeof(String), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -526,7 +526,7 @@ namespace HeatInterceptHandlers
             testParamObjs[1] = hostName;
             // Resolve is keyed separately from GetHostByName, so tests set for one do not fire for
             // the other.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1028), "NETWORK", "System.Net.Dns.Resolve(String)", testParamObjs, typeof(IPHostEntry), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1028), "NETWORK", "System.Net.Dns.Resolve(String)", testParamObjs, typeof(IPHostEntry), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -559,7 +559,7 @@ namespace HeatInterceptHandlers
             testParamObjs[3] = stateObject;
             // The callback and state are passed through to the tests as they are. If a chosen
             // value replaces the real call, the original method is not run with them.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1029), "NETWORK", "System.Net.Dns.BeginGetHostByName(String, AsyncCallback, Object)", testParamObjs, typeof(IAsyncResult), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1029), "NETWORK", "System.Net.Dns.BeginGetHostByName(String, AsyncCallback, Object)", testParamObjs, typeof(IAsyncResult), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -590,7 +590,7 @@ namespace HeatInterceptHandlers
             testParamObjs[1] = asyncResult;
             // An IAsyncResult produced by a chosen value rather than by the real Begin call is
             // still handed to the original End method if a test invokes it.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1030), "NETWORK", "System.Net.Dns.EndGetHostByName(IAsyncResult)", testParamObjs, typeof(IPHostEntry), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1030), "NETWORK", "System.Net.Dns.EndGetHostByName(IAsyncResult)", testParamObjs, typeof(IPHostEntry), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -622,7 +622,7 @@ namespace HeatInterceptHandlers
             testParamObjs[2] = requestCallback;
             testParamObjs[3] = stateObject;
             // This uses the same 4-slot layout that CallerMethod1031 checks for.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1031), "NETWORK", "System.Net.Dns.BeginResolve(String, AsyncCallback, Object)", testParamObjs, typeof(IAsyncResult), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1031), "NETWORK", "System.Net.Dns.BeginResolve(String, AsyncCallback, Object)", testParamObjs, typeof(IAsyncResult), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -650,7 +650,7 @@ namespace HeatInterceptHandlers
             testParamObjs[0] = methodIntercept;
             testParamObjs[1] = asyncResult;
             // This is keyed by the EndResolve signature, separately from EndGetHostByName.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1032), "NETWORK", "System.Net.Dns.EndResolve(IAsyncResult)", testParamObjs, typeof(IPHostEntry), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1032), "NETWORK", "System.Net.Dns.EndResolve(IAsyncResult)", testParamObjs, typeof(IPHostEntry), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();

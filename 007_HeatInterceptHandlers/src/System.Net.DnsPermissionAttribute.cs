@@ -13,7 +13,7 @@ namespace HeatInterceptHandlers
     public class HandlerClass136
     {
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1033(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1033(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -52,7 +52,7 @@ namespace HeatInterceptHandlers
         }
 
         // This delegate wrapper is called by a Exception test to run the original method
-        private static bool CallerMethod1034(object[] paramObjs, out object retValue, out Exception exception)
+        private static bool CallerMethod1034(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             retValue = null;
             exception = null;
@@ -106,7 +106,7 @@ namespace HeatInterceptHandlers
             // Set up values object array for tests
             testParamObjs[0] = methodIntercept;
             // A one-slot array matches the length check in CallerMethod1033.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1033), "NETWORK", "System.Net.DnsPermissionAttribute.CreatePermission()", testParamObjs, typeof(System.Security.IPermission), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1033), "NETWORK", "System.Net.DnsPermissionAttribute.CreatePermission()", testParamObjs, typeof(System.Security.IPermission), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();
@@ -140,7 +140,7 @@ namespace HeatInterceptHandlers
             testParamObjs[1] = action;
             // Passing typeof(void) tells the tests that only an exception, not a value, applies to
             // this constructor.
-            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1034), "NETWORK", "System.Net.DnsPermissionAttribute.ctor(SecurityAction)", testParamObjs, typeof(void), out testRetValue, out testException);
+            Replacement.SystemReplacementLibrary.ReplacementLibrary.RunStandardTestsAndGetResults(new Replacement.OriginalMethodCaller(CallerMethod1034), "NETWORK", "System.Net.DnsPermissionAttribute.ctor(SecurityAction)", testParamObjs, typeof(void), ref testRetValue, ref testException);
 
             // Enable Native interception again
             Replacement.DotNetReplacementLibrary.EnableNativeInterception();

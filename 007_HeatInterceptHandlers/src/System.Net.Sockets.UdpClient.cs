@@ -4,7 +4,7 @@ namespace HeatInterceptHandlers
 {
 	using System;
 	using Replacement;
-	using Replacement.SystemReplacementLibrary;
+	using static Replacement.SystemReplacementLibrary;
 
 	[HeatDotNet.InterceptTypeName("System.Net.Sockets.UdpClient")]
 	public class HandlerClass169

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Globalization;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

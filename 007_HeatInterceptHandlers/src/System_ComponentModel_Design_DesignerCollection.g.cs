@@ -3,7 +3,7 @@ using System.ComponentModel.Design;
 using System.Collections;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {

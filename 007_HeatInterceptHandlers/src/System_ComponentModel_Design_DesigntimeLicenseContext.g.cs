@@ -4,7 +4,7 @@ using System.ComponentModel.Design;
 using System.Reflection;
 using HeatDotNet;
 using Replacement;
-using Replacement.SystemReplacementLibrary;
+using static Replacement.SystemReplacementLibrary;
 
 namespace HeatInterceptHandlers
 {
