@@ -51,7 +51,7 @@ namespace HolodeckGui
 		bool replayMenuItemEnabled;
 		bool recordMenuItemEnabled;
 
-		public override void Dispose(bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			// Only the three data-array callbacks are detached here, so the pane stops receiving
 			// add, delete and modify events once disposed.

@@ -5,7 +5,7 @@ using System.Threading;
 
 namespace HolodeckGui
 {
-	public class PropertiesPane : DockablePane
+	public partial class PropertiesPane : DockablePane
 	{
 		private System.Windows.Forms.PropertyGrid propertyGrid;
 

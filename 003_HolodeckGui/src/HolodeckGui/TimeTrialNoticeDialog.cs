@@ -8,7 +8,7 @@ namespace HolodeckGui
 	/// <summary>
 	/// Summary description for TimeTrialNoticeDialog.
 	/// </summary>
-	public class TimeTrialNoticeDialog : System.Windows.Forms.Form
+	public partial class TimeTrialNoticeDialog : System.Windows.Forms.Form
 	{
 		protected System.Windows.Forms.PictureBox logoPictureBox;
 		protected System.Windows.Forms.Label infoLabel;
@@ -74,7 +74,7 @@ namespace HolodeckGui
 			//
 			this.purchaseLinkLabel.Location = new System.Drawing.Point(99, 153);
 			this.purchaseLinkLabel.Name = "purchaseLinkLabel";
-			this.purchaseLinkLabel.Size = new System.Drawing.Size(300, 13);
+			this.purchaseLinkLabel.Size = new System.Drawing.Size(300, 14);
 			this.purchaseLinkLabel.TabIndex = 2;
 			this.purchaseLinkLabel.TabStop = true;
 			this.purchaseLinkLabel.Text = "http://www.vendor.example/holodeck/pricing.shtml";
@@ -85,7 +85,7 @@ namespace HolodeckGui
 			//
 			this.label1.Location=new Point(1,140);
 			this.label1.Name="label1";
-			this.label1.Size=new Size(482,12);
+			this.label1.Size=new Size(482,14);
 			this.label1.TextAlign=ContentAlignment.TopCenter;
 			this.label1.TabIndex=3;
 			this.label1.Text="You can purchase Holodeck from here:";

@@ -1,0 +1,23 @@
+namespace UIData
+{
+	public delegate void StopTestGenerationDelegate();
+
+	/// <summary>
+	/// The one registry of the data events: the callbacks are fields that callers null-check and
+	/// invoke.
+	/// </summary>
+	public class DataEventRegistry
+	{
+		private static DataEventRegistry instance = null;
+
+		public StopTestGenerationDelegate OnStopCodeCoverageTestGeneration;
+		public StopTestGenerationDelegate OnStopStressTestGeneration;
+
+		public static DataEventRegistry getInstance()
+		{
+			if (instance == null)
+				instance = new DataEventRegistry();
+			return instance;
+		}
+	}
+}
