@@ -7,7 +7,7 @@ namespace HolodeckGui
 	/// <summary>
 	/// Window that determines targets for the test generation
 	/// </summary>
-	public class CodeCoverageTestGenerationDlg : System.Windows.Forms.Form
+	public partial class CodeCoverageTestGenerationDlg : System.Windows.Forms.Form
 	{
 		private UIData.TestGenerationDataArray testGenerationDataArray;
 		private System.Windows.Forms.GroupBox groupBox;

@@ -13,6 +13,7 @@ namespace HolodeckGui
 	{
 		private ProjectPane projectPane;
 		private PropertiesPane propertiesPane;
+		private UIData.TestGenerationDataArray testGenerationDataArray;
 
 		public MainForm()
 		{
@@ -26,6 +27,11 @@ namespace HolodeckGui
 			MenuItem newTestProjectMenuItem = new MenuItem("New Custom Test &Project...", new EventHandler(this.newTestProjectMenuItem_Click));
 			MenuItem addInterceptMenuItem = new MenuItem("&Add Custom Intercept...", new EventHandler(this.addInterceptMenuItem_Click));
 			this.Menu = new MainMenu(new MenuItem[] { new MenuItem("&Tools", new MenuItem[] { newTestProjectMenuItem, addInterceptMenuItem }) });
+			this.testGenerationDataArray = new UIData.TestGenerationDataArray();
+			MenuItem stressTestMenuItem = new MenuItem("&Stress Test Generation", new EventHandler(this.stressTestMenuItem_Click));
+			MenuItem codeCoverageMenuItem = new MenuItem("&Code Coverage Test Generation...", new EventHandler(this.codeCoverageMenuItem_Click));
+			this.Menu.MenuItems.Add(new MenuItem("Test &Generation", new MenuItem[] { stressTestMenuItem, codeCoverageMenuItem }));
+			this.Menu.MenuItems.Add(0, new MenuItem("&File", new MenuItem[] { new MenuItem("&Launch Application...", new EventHandler(this.launchMenuItem_Click)) }));
 
 			this.ClientSize = new Size(800, 560);
 			this.Icon = ImageListManager.getInstance().AppIcon;
@@ -48,10 +54,43 @@ namespace HolodeckGui
 			new AddNewIntercepts.NewIntercepts();
 		}
 
+		/// <summary>
+		/// Starts the stress test generation; its status box stops it.
+		/// </summary>
+		private void stressTestMenuItem_Click(object sender, EventArgs e)
+		{
+			testGenerationDataArray.StartStressTestGeneration();
+		}
+
+		/// <summary>
+		/// Shows the code coverage dialog, whose OK starts the generation.
+		/// </summary>
+		private void codeCoverageMenuItem_Click(object sender, EventArgs e)
+		{
+			using (CodeCoverageTestGenerationDlg dialog = new CodeCoverageTestGenerationDlg(testGenerationDataArray))
+				dialog.ShowDialog(this);
+		}
+
+		/// <summary>
+		/// Launches the application the user picks, with an empty command line.
+		/// </summary>
+		private void launchMenuItem_Click(object sender, EventArgs e)
+		{
+			using (OpenFileDialog dialog = new OpenFileDialog())
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					projectPane.ProjectData.LaunchApplication(dialog.FileName, "");
+		}
+
+		/// <summary>
+		/// The application named first on the command line is launched, with the rest as its
+		/// command line, once the main window shows.
+		/// </summary>
 		[STAThread]
-		public static void Main()
+		public static void Main(string[] args)
 		{
 			MainForm mainForm = Start(notice => notice.ShowDialog());
+			if (mainForm != null && args.Length > 0)
+				mainForm.Shown += delegate { mainForm.projectPane.ProjectData.LaunchApplication(args[0], string.Join(" ", args, 1, args.Length - 1)); };
 			if (mainForm != null)
 				Application.Run(mainForm);
 		}

@@ -53,6 +53,9 @@ namespace HolodeckGui
 
 		protected override void Dispose(bool disposing)
 		{
+			base.Dispose(disposing);
+			if (projectPaneData == null)
+				return;
 			// Only the three data-array callbacks are detached here, so the pane stops receiving
 			// add, delete and modify events once disposed.
 			projectPaneData.onItemAdded = (UIData.ItemAddedDelegate) Delegate.Remove(projectPaneData.onItemAdded, ItemAddedHandler);
@@ -85,13 +88,13 @@ namespace HolodeckGui
 		private void contextMenuModifyNetworkCorruption(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
-			bxg.OnStartModifyNetworkCorruptionWizard(dataNode);
+			uiEventRegistry.OnStartModifyNetworkCorruptionWizard(dataNode);
 		}
 
 		private void contextMenuModifyFileCorruption(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
-			bxg.OnStartModifyFileCorruptionWizard(dataNode);
+			uiEventRegistry.OnStartModifyFileCorruptionWizard(dataNode);
 		}
 
 		private void contextMenuDelete(object sender, System.EventArgs args)
@@ -107,13 +110,13 @@ namespace HolodeckGui
 		private void contextMenuModifyTest(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
-			bxg.OnStartModifyTestWizard(dataNode);
+			uiEventRegistry.OnStartModifyTestWizard(dataNode);
 		}
 
 		private void contextMenuModifyResourceTest(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
-			bxg.OnStartModifyResourceTestWizard(dataNode.DataArray as UIData.ResourceTestDataNode);
+			uiEventRegistry.OnStartModifyResourceTestWizard(dataNode.DataArray as UIData.ResourceTestDataNode);
 		}
 
 		/// <summary>
@@ -132,32 +135,32 @@ namespace HolodeckGui
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
 			if (dataNode != null)
-				if (bxg.OnPauseProcess != null)
-					bxg.OnPauseProcess(dataNode.processID);
+				if (uiEventRegistry.OnPauseProcess != null)
+					uiEventRegistry.OnPauseProcess(dataNode.processID);
 		}
 
 		private void TerminateProcess(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
 			if (dataNode != null)
-				if (bxg.OnTerminateProcess != null)
-					bxg.OnTerminateProcess(dataNode.processID);
+				if (uiEventRegistry.OnTerminateProcess != null)
+					uiEventRegistry.OnTerminateProcess(dataNode.processID);
 		}
 
 		private void RestartProcess(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
 			if(dataNode != null)
-				if(bxg.OnRestartProcess != null)
-					bxg.OnRestartProcess(dataNode.processID);
+				if(uiEventRegistry.OnRestartProcess != null)
+					uiEventRegistry.OnRestartProcess(dataNode.processID);
 		}
 
 		private void RemoveProcess(object sender, System.EventArgs args)
 		{
 			UIData.DisplayableDataNode dataNode = projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode;
 			if(dataNode != null)
-				if(bxg.OnRemoveProcess != null)
-					bxg.OnRemoveProcess(dataNode.processID);
+				if(uiEventRegistry.OnRemoveProcess != null)
+					uiEventRegistry.OnRemoveProcess(dataNode.processID);
 		}
 
 		/// <summary>
@@ -229,8 +232,8 @@ namespace HolodeckGui
 			UIData.DisplayableDataNode dataNode = e.Node.Tag as UIData.DisplayableDataNode;
 
 			ignoreFocusChange = true;
-			if(bxg.OnProjectPaneFocusChanged != null && dataNode != null)
-				bxg.OnProjectPaneFocusChanged( dataNode );
+			if(uiEventRegistry.OnProjectPaneFocusChanged != null && dataNode != null)
+				uiEventRegistry.OnProjectPaneFocusChanged( dataNode );
 			ignoreFocusChange = false;
 		}
 
@@ -253,8 +256,8 @@ namespace HolodeckGui
 		{
 			UIData.DisplayableDataNode dataNode = new UIData.DisplayableDataNode(projectTreeView.SelectedNode.Tag as UIData.DisplayableDataNode);
 			if(dataNode != null)
-				if(bxg.OnDoubleClick != null)
-					bxg.OnDoubleClick( dataNode );
+				if(uiEventRegistry.OnDoubleClick != null)
+					uiEventRegistry.OnDoubleClick( dataNode );
 		}
 		#endregion
 
@@ -602,14 +605,13 @@ namespace HolodeckGui
 		}
 	
 		/// <summary>
-		/// Removes the node from the root collection only; a node nested under a parent is not
-		/// found there.
+		/// Removes the node from the tree, at the root or nested under a parent.
 		/// </summary>
 		private void onDeleteNode(UIData.DisplayableDataNode dataNode)
 		{
 			TreeNode treeNode = dataNode.Element as TreeNode;
 
-			projectTreeView.Nodes.Remove(treeNode);
+			treeNode.Remove();
 
 			return;
 		}

@@ -9,6 +9,9 @@ namespace HolodeckGui
 	public delegate void StartModifyWizardDelegate(DisplayableDataNode dataNode);
 	public delegate void ProcessCommandDelegate(uint processID);
 	public delegate void ProcessRemovedDelegate(uint processID);
+	public delegate void ProcessTerminatedDelegate(uint processID);
+	public delegate void ProcessPausedDelegate(uint processID);
+	public delegate void ProcessResumedDelegate(uint processID);
 	public delegate void RecordedSessionReplayStartedDelegate();
 	public delegate void RecordedSessionReplayStoppedDelegate();
 	public delegate void RecordedSessionStartedDelegate();
@@ -32,6 +35,12 @@ namespace HolodeckGui
 		public ProcessCommandDelegate OnTerminateProcess;
 		public ProcessCommandDelegate OnRestartProcess;
 		public ProcessCommandDelegate OnRemoveProcess;
+		public PerThreadChangedDelegate OnPerThreadChanged;
+		public CloseProjectUIDelegate OnCloseProjectUI;
+		public ProcessPausedDelegate OnProcessPaused;
+		public ProcessResumedDelegate OnProcessResumed;
+		public ProcessTerminatedDelegate OnProcessTerminated;
+		public ProcessRemovedDelegate OnProcessRemoved;
 
 		public static UIEventRegistry getInstance()
 		{

@@ -1,6 +1,8 @@
 namespace UIData
 {
 	public delegate void StopTestGenerationDelegate();
+	public delegate void TestGenerationStoppedDelegate();
+	public delegate void ProjectRestartedDelegate();
 
 	/// <summary>
 	/// The one registry of the data events: the callbacks are fields that callers null-check and
@@ -12,6 +14,9 @@ namespace UIData
 
 		public StopTestGenerationDelegate OnStopCodeCoverageTestGeneration;
 		public StopTestGenerationDelegate OnStopStressTestGeneration;
+		public TestGenerationStoppedDelegate OnCodeCoverageTestGenerationStopped;
+		public TestGenerationStoppedDelegate OnStressTestGenerationStopped;
+		public ProjectRestartedDelegate OnProjectRestarted;
 
 		public static DataEventRegistry getInstance()
 		{

@@ -17,6 +17,21 @@ namespace UIData
 		public ItemDeletedDelegate onItemDeleted;
 		public ItemModifiedDelegate onItemModified;
 
+		protected DataEventRegistry dataEventRegistry = DataEventRegistry.getInstance();
+
+		public int Count
+		{
+			get
+			{
+				return dataNodes.Count;
+			}
+		}
+
+		public DisplayableDataNode GetDataNodeByIndex(int index)
+		{
+			return (DisplayableDataNode) dataNodes[index];
+		}
+
 		/// <summary>
 		/// Removes all the nodes.
 		/// </summary>

@@ -16,6 +16,7 @@ namespace UIData
 		private object dataArray;
 		private object element;
 		private Delegate saveDelegate;
+		private Delegate deleteDelegate;
 
 		public DisplayableDataNode()
 		{
@@ -104,6 +105,22 @@ namespace UIData
 			set
 			{
 				saveDelegate = value;
+			}
+		}
+
+		/// <summary>
+		/// Called with the node to delete it, as the stress test generation removes its injected faults.
+		/// </summary>
+		[Browsable(false)]
+		public Delegate DeleteDelegate
+		{
+			get
+			{
+				return deleteDelegate;
+			}
+			set
+			{
+				deleteDelegate = value;
 			}
 		}
 

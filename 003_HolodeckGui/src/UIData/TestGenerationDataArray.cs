@@ -5,9 +5,7 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using Crownwood.Magic.Controls;
-using NewIntercepts;
 using HoloScript;
-using TestGenerator;
 using UIData;
 
 namespace UIData
@@ -15,7 +13,7 @@ namespace UIData
 	/// <summary>
 	/// Represents the settings and state of the test generation.
 	/// </summary>
-	public class TestGenerationDataArray : DisplayableDataArray
+	public partial class TestGenerationDataArray : DisplayableDataArray
 	{
 		// Mutex to make sure we don't restart the application while
 		// the application is being restarted

@@ -10,6 +10,7 @@ namespace HoloScript
 	{
 		private HeatApp.HeatApp heatApp;
 		private string applicationPath;
+		private string commandLine;
 
 		/// <summary>Called with the number of log entries when the engine has logged calls.</summary>
 		public LogsGeneratedDelegate OnLogGenerated;
@@ -19,6 +20,7 @@ namespace HoloScript
 		public HoloScriptApplication(string path, string commandLine)
 		{
 			applicationPath = path;
+			this.commandLine = commandLine;
 			heatApp = new HeatApp.HeatApp(path, commandLine);
 			heatApp.Exited += delegate
 			{
@@ -31,6 +33,11 @@ namespace HoloScript
 		public string ApplicationPath
 		{
 			get { return applicationPath; }
+		}
+
+		public string CommandLine
+		{
+			get { return commandLine; }
 		}
 
 		public uint ProcessID
