@@ -1,7 +1,9 @@
 // Stand-in for the native engine that starts and controls the process under test (the CHeatApp
 // functions that part 004's Module.cs declares). It does not inject anything into the process: it
 // starts it as a plain child process, pauses, resumes and terminates it, and reports when it ends.
+// The network corruption faults set for the process it only records.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 
 namespace HeatApp
@@ -13,6 +15,12 @@ namespace HeatApp
 
 		/// <summary>Raised on a thread of its own when the process has ended.</summary>
 		public event EventHandler Exited;
+
+		/// <summary>
+		/// The network corruption faults set, by id, each recorded as its values separated by tabs:
+		/// sent, received, ports, search expression, replacement. No traffic is corrupted.
+		/// </summary>
+		public readonly Dictionary<string, string> NetworkCorruptions = new Dictionary<string, string>();
 
 		public HeatApp(string path, string commandLine)
 		{
@@ -58,6 +66,19 @@ namespace HeatApp
 			if (!process.HasExited)
 				process.Kill();
 			process.WaitForExit();
+		}
+
+		/// <summary>Records the network corruption fault and returns its id.</summary>
+		public string AddNetworkCorruption(bool sent, bool received, int[] ports, string searchFor, string replaceWith)
+		{
+			string id = Guid.NewGuid().ToString();
+			NetworkCorruptions.Add(id, string.Join("\t", sent, received, string.Join(",", ports), searchFor, replaceWith));
+			return id;
+		}
+
+		public void RemoveNetworkCorruption(string id)
+		{
+			NetworkCorruptions.Remove(id);
 		}
 
 		/// <summary>Stops or continues the whole process, as the engine suspends its threads.</summary>

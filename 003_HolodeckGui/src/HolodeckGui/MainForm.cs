@@ -26,12 +26,16 @@ namespace HolodeckGui
 
 			MenuItem newTestProjectMenuItem = new MenuItem("New Custom Test &Project...", new EventHandler(this.newTestProjectMenuItem_Click));
 			MenuItem addInterceptMenuItem = new MenuItem("&Add Custom Intercept...", new EventHandler(this.addInterceptMenuItem_Click));
-			this.Menu = new MainMenu(new MenuItem[] { new MenuItem("&Tools", new MenuItem[] { newTestProjectMenuItem, addInterceptMenuItem }) });
+			MenuItem networkCorruptionMenuItem = new MenuItem("New &Network Corruption Fault...", new EventHandler(this.networkCorruptionMenuItem_Click));
+			this.Menu = new MainMenu(new MenuItem[] { new MenuItem("&Tools", new MenuItem[] { newTestProjectMenuItem, addInterceptMenuItem, networkCorruptionMenuItem }) });
 			this.testGenerationDataArray = new UIData.TestGenerationDataArray();
 			MenuItem stressTestMenuItem = new MenuItem("&Stress Test Generation", new EventHandler(this.stressTestMenuItem_Click));
 			MenuItem codeCoverageMenuItem = new MenuItem("&Code Coverage Test Generation...", new EventHandler(this.codeCoverageMenuItem_Click));
 			this.Menu.MenuItems.Add(new MenuItem("Test &Generation", new MenuItem[] { stressTestMenuItem, codeCoverageMenuItem }));
 			this.Menu.MenuItems.Add(0, new MenuItem("&File", new MenuItem[] { new MenuItem("&Launch Application...", new EventHandler(this.launchMenuItem_Click)) }));
+
+			UIEventRegistry.getInstance().OnDoubleClick += new DoubleClickDelegate(onDoubleClick);
+			UIEventRegistry.getInstance().OnStartModifyNetworkCorruptionWizard += new StartModifyWizardDelegate(onStartModifyNetworkCorruptionWizard);
 
 			this.ClientSize = new Size(800, 560);
 			this.Icon = ImageListManager.getInstance().AppIcon;
@@ -52,6 +56,71 @@ namespace HolodeckGui
 		private void addInterceptMenuItem_Click(object sender, EventArgs e)
 		{
 			new AddNewIntercepts.NewIntercepts();
+		}
+
+		/// <summary>
+		/// The window leaves the registry's events, which outlive it.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			UIEventRegistry.getInstance().OnDoubleClick -= new DoubleClickDelegate(onDoubleClick);
+			UIEventRegistry.getInstance().OnStartModifyNetworkCorruptionWizard -= new StartModifyWizardDelegate(onStartModifyNetworkCorruptionWizard);
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// Creates a network corruption fault for the process of the selected node.
+		/// </summary>
+		private void networkCorruptionMenuItem_Click(object sender, EventArgs e)
+		{
+			if (projectPane.SelectedNode != null)
+				ShowNetworkCorruptionWizard(((UIData.DisplayableDataNode)projectPane.SelectedNode.Tag).processID, null);
+		}
+
+		/// <summary>
+		/// A double click, or Create..., on a process's network corruption node creates a fault.
+		/// </summary>
+		private void onDoubleClick(UIData.DisplayableDataNode dataNode)
+		{
+			if (dataNode.Type == UIData.NodeType.NetworkCorruptionFaultType)
+				ShowNetworkCorruptionWizard(dataNode.processID, null);
+		}
+
+		private void onStartModifyNetworkCorruptionWizard(UIData.DisplayableDataNode dataNode)
+		{
+			ShowNetworkCorruptionWizard(dataNode.processID, dataNode as UIData.NetworkCorruptionDataNode);
+		}
+
+		/// <summary>
+		/// Shows the network corruption wizard for the process: on its first page for a new fault,
+		/// on its summary with the fault's values for one to modify. Finish hands the new fault to
+		/// the process and adds its node, in place of the modified one.
+		/// </summary>
+		private void ShowNetworkCorruptionWizard(uint processID, UIData.NetworkCorruptionDataNode modifiedNode)
+		{
+			NetworkCorruptionWizardControl wizard = new NetworkCorruptionWizardControl(modifiedNode);
+			wizard.Dock = DockStyle.Fill;
+			using (Form form = new Form())
+			{
+				form.ClientSize = wizard.Size;
+				form.Controls.Add(wizard);
+				form.FormBorderStyle = FormBorderStyle.FixedDialog;
+				form.StartPosition = FormStartPosition.CenterParent;
+				form.Text = "Network Corruption Fault";
+				wizard.FinishClick += delegate { form.DialogResult = DialogResult.OK; };
+				wizard.CancelClick += delegate { form.DialogResult = DialogResult.Cancel; };
+				if (modifiedNode != null)
+				{
+					wizard.SkipPageLeaveActions = true;
+					wizard.SelectedIndex = wizard.WizardPages.Count - 1;
+					wizard.SkipPageLeaveActions = false;
+				}
+				if (form.ShowDialog(this) != DialogResult.OK)
+					return;
+			}
+			if (modifiedNode != null)
+				projectPane.ProjectData.BeginDeleteNode(modifiedNode);
+			projectPane.ProjectData.AddNetworkCorruption(new UIData.NetworkCorruptionDataNode(wizard, processID));
 		}
 
 		/// <summary>

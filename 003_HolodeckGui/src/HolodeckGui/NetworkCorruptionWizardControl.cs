@@ -8,7 +8,7 @@ namespace HolodeckGui
 	/// <summary>
 	/// Wizard used to specify the properties for the network corruption fault.
 	/// </summary>
-	public class NetworkCorruptionWizardControl : WizardControl
+	public partial class NetworkCorruptionWizardControl : WizardControl
 	{
 		protected NetworkCorruptionPortSelectionPage			portSelectionPage	;
 		protected NetworkCorruptionTypeSelectionPage			typeSelectionPage	;

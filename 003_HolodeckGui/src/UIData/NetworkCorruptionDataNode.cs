@@ -6,7 +6,7 @@ namespace UIData
 	/// <summary>
 	/// A corruption fault data node
 	/// </summary>
-	public class NetworkCorruptionDataNode : DisplayableDataNode
+	public partial class NetworkCorruptionDataNode : DisplayableDataNode
 	{
         // Normal allocation and state variables
 		protected bool							isTestOn;

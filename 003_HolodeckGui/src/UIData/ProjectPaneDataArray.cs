@@ -1,3 +1,4 @@
+using System.Collections;
 using System.IO;
 using HoloScript;
 using HolodeckGui;
@@ -21,6 +22,10 @@ namespace UIData
 			"Process", "Custom", "Limits", "Network Corruption" };
 
 		private UIEventRegistry uiEventRegistry;
+		/// <summary>
+		/// The engine's id of each network corruption node's fault.
+		/// </summary>
+		private Hashtable networkCorruptionIDs = new Hashtable();
 
 		/// <summary>
 		/// Takes the process commands of the project pane's menu; each array acts only on the
@@ -71,6 +76,17 @@ namespace UIData
 		}
 
 		/// <summary>
+		/// Hands the node's fault to its process through the engine, then adds the node, which goes
+		/// under the process's network corruption node.
+		/// </summary>
+		public void AddNetworkCorruption(NetworkCorruptionDataNode dataNode)
+		{
+			networkCorruptionIDs[dataNode] = GetApplication(dataNode.processID).CreateNetworkCorruptionFault(dataNode.SentData,
+				dataNode.ReceivedData, dataNode.PortList, dataNode.SearchRegularExpression, dataNode.ReplacementString);
+			AddNode(dataNode);
+		}
+
+		/// <summary>
 		/// Hands every node to onItemAdded again, in order, each appended at the end.
 		/// </summary>
 		public void Refresh()
@@ -91,12 +107,16 @@ namespace UIData
 		}
 
 		/// <summary>
-		/// Removes the node and tells onItemDeleted; false when the node is not in the array.
+		/// Removes the node, and the fault of a network corruption node from its process, and
+		/// tells onItemDeleted; false when the node is not in the array.
 		/// </summary>
 		public bool BeginDeleteNode(DisplayableDataNode dataNode)
 		{
 			if (!dataNodes.Contains(dataNode))
 				return false;
+			if (networkCorruptionIDs.Contains(dataNode))
+				GetApplication(dataNode.processID).DeleteNetworkCorruptionFault((string)networkCorruptionIDs[dataNode]);
+			networkCorruptionIDs.Remove(dataNode);
 			dataNodes.Remove(dataNode);
 			if (onItemDeleted != null)
 				onItemDeleted(dataNode);

@@ -1,3 +1,5 @@
+using System.Collections;
+
 namespace HoloScript
 {
 	public delegate void LogsGeneratedDelegate(int logEntryCount);
@@ -68,6 +70,20 @@ namespace HoloScript
 		public void TerminateApplication()
 		{
 			heatApp.Terminate();
+		}
+
+		/// <summary>
+		/// Sets a network corruption fault in the process: on the ports (ints), what the search
+		/// expression finds in the data sent, received or both is replaced. Returns the fault's id.
+		/// </summary>
+		public string CreateNetworkCorruptionFault(bool sentData, bool receivedData, ArrayList ports, string searchRegularExpression, string replacement)
+		{
+			return heatApp.AddNetworkCorruption(sentData, receivedData, (int[])ports.ToArray(typeof(int)), searchRegularExpression, replacement);
+		}
+
+		public void DeleteNetworkCorruptionFault(string id)
+		{
+			heatApp.RemoveNetworkCorruption(id);
 		}
 
 		public void RemoveOnLogGeneratedHandler(LogsGeneratedDelegate handler)
