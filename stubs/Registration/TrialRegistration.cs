@@ -24,17 +24,14 @@ namespace Registration
 
 		/// <summary>
 		/// Days left of the trial, 0 when it is over. The first call records today as the first
-		/// start, in the file named by the environment variable FAULTINJECTION_TRIAL_RECORD or else
-		/// in FaultInjection/trial-start.txt under the user's application data.
+		/// start, in FaultInjection/trial-start.txt under the user's application data.
 		/// </summary>
 		public static int GetDaysLeft()
 		{
-			string record = Environment.GetEnvironmentVariable("FAULTINJECTION_TRIAL_RECORD");
-			if (string.IsNullOrEmpty(record))
-				record = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "FaultInjection", "trial-start.txt");
+			string record = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "FaultInjection", "trial-start.txt");
 			if (!File.Exists(record))
 			{
-				Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(record)));
+				Directory.CreateDirectory(Path.GetDirectoryName(record));
 				File.WriteAllText(record, DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 			}
 			DateTime firstStart = DateTime.ParseExact(File.ReadAllText(record).Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture);

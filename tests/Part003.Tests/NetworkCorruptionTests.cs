@@ -15,7 +15,7 @@ namespace Part003.Tests
     // under the engine's stand-in. Every launched process is ended and removed after each test.
     public class NetworkCorruptionTests : IDisposable
     {
-        private readonly string record = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        private readonly string appData = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         private readonly MainForm main;
         private readonly TreeView tree;
         private readonly PropertyGrid grid;
@@ -24,7 +24,7 @@ namespace Part003.Tests
 
         public NetworkCorruptionTests()
         {
-            Environment.SetEnvironmentVariable("FAULTINJECTION_TRIAL_RECORD", record);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
             main = MainForm.Start(notice => notice.Close());
             main.Show();
             ProjectPane project = main.Controls.OfType<ProjectPane>().Single();
@@ -39,7 +39,7 @@ namespace Part003.Tests
             HoloScriptApplication application = (HoloScriptApplication)((DisplayableDataNode)processNode.Tag).DataArray;
             UIEventRegistry.getInstance().OnRemoveProcess(application.ProcessID);
             main.Close();
-            File.Delete(record);
+            Directory.Delete(appData, true);
         }
 
         private TreeNode CorruptionNode
@@ -71,6 +71,23 @@ namespace Part003.Tests
                 .Invoke(tree.ContextMenu, new object[] { EventArgs.Empty });
             tree.ContextMenu.MenuItems.Cast<MenuItem>().Single(item => item.Text == text).PerformClick();
             Assert.Null(failure);
+        }
+
+        // A right click on the node as the tree gets it: button down, then button up, which shows the
+        // menu; the item is chosen while the menu shows, then the menu closes and the button up goes on.
+        private void RightClickAndChoose(TreeNode node, string text)
+        {
+            EventHandler choose = delegate
+            {
+                tree.ContextMenu.MenuItems.Cast<MenuItem>().Single(item => item.Text == text).PerformClick();
+                tree.ContextMenu.MenuItems.Clear();
+            };
+            tree.ContextMenu.Popup += choose;
+            MethodInfo wndProc = typeof(TreeView).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            IntPtr at = (IntPtr)(node.Bounds.X + 2 | (node.Bounds.Y + 2) << 16);
+            wndProc.Invoke(tree, new object[] { Message.Create(tree.Handle, 0x204, (IntPtr)2, at) });
+            wndProc.Invoke(tree, new object[] { Message.Create(tree.Handle, 0x205, IntPtr.Zero, at) });
+            tree.ContextMenu.Popup -= choose;
         }
 
         private static T Find<T>(Control wizard, string name) where T : Control
@@ -215,6 +232,19 @@ namespace Part003.Tests
             Assert.Equal(new[] { "True\tFalse\t8080\tG.T\tPUT" }, Recorded());
 
             ClickContextMenu(newNode, "Delete");
+            Assert.Empty(CorruptionNode.Nodes);
+            Assert.Empty(Recorded());
+        }
+
+        [Fact]
+        public void DeleteFromTheRightClickMenuRemovesTheFaultAndTheProgramGoesOn()
+        {
+            CreateSearchFault();
+            TreeNode faultNode = CorruptionNode.Nodes[0];
+            faultNode.EnsureVisible();
+
+            RightClickAndChoose(faultNode, "Delete");
+
             Assert.Empty(CorruptionNode.Nodes);
             Assert.Empty(Recorded());
         }

@@ -17,7 +17,7 @@ namespace Part003.Tests
     // under the engine's stand-in. Every launched process is ended and removed after each test.
     public class ProjectPaneTests : IDisposable
     {
-        private readonly string record = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        private readonly string appData = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         private readonly MainForm main;
         private readonly ProjectPane project;
         private readonly TreeView tree;
@@ -27,7 +27,7 @@ namespace Part003.Tests
 
         public ProjectPaneTests()
         {
-            Environment.SetEnvironmentVariable("FAULTINJECTION_TRIAL_RECORD", record);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
             main = MainForm.Start(notice => notice.Close());
             main.Show();
             Application.DoEvents();
@@ -45,7 +45,7 @@ namespace Part003.Tests
                 UIEventRegistry.getInstance().OnRemoveProcess(application.ProcessID);
             }
             main.Close();
-            File.Delete(record);
+            Directory.Delete(appData, true);
         }
 
         private static HoloScriptApplication[] Applications()

@@ -9,19 +9,19 @@ using Xunit;
 namespace Part003.Tests
 {
     // The program's start as a person meets it: the licence check, the trial notice, then the main
-    // window. The trial's first-start record is kept in a file of the test's own.
+    // window. The trial's first-start record is kept in an application-data folder of the test's own.
     public class StartTests : IDisposable
     {
-        private readonly string record = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        private readonly string appData = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
         public StartTests()
         {
-            Environment.SetEnvironmentVariable("FAULTINJECTION_TRIAL_RECORD", record);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
         }
 
         public void Dispose()
         {
-            File.Delete(record);
+            Directory.Delete(appData, true);
         }
 
         // Shows the notice as the program does, reads what it says and answers "later".
@@ -54,6 +54,8 @@ namespace Part003.Tests
         [Fact]
         public void WithNoDaysLeftTheNoticeShowsAndTheProgramEnds()
         {
+            string record = Path.Combine(appData, "FaultInjection", "trial-start.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(record));
             File.WriteAllText(record, DateTime.Today.AddDays(-31).ToString("yyyy-MM-dd"));
             string info = null;
 

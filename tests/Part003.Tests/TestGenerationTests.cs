@@ -9,7 +9,7 @@ using HolodeckGui;
 using UIData;
 using Xunit;
 
-// The trial record's variable and the program's registries are shared by the whole process.
+// The application-data variable and the program's registries are shared by the whole process.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Part003.Tests
@@ -17,14 +17,14 @@ namespace Part003.Tests
     // Both test generations as the main window starts them, and their stops from the status box.
     public class TestGenerationTests : IDisposable
     {
-        private readonly string record = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        private readonly string appData = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         private readonly DataEventRegistry events = DataEventRegistry.getInstance();
         private readonly MainForm main;
         private bool stressStopped, coverageStopped;
 
         public TestGenerationTests()
         {
-            Environment.SetEnvironmentVariable("FAULTINJECTION_TRIAL_RECORD", record);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", appData);
             main = MainForm.Start(notice => notice.Close());
             main.Show();
             events.OnStressTestGenerationStopped += StressStopped;
@@ -36,7 +36,7 @@ namespace Part003.Tests
             events.OnStressTestGenerationStopped -= StressStopped;
             events.OnCodeCoverageTestGenerationStopped -= CoverageStopped;
             main.Close();
-            File.Delete(record);
+            Directory.Delete(appData, true);
         }
 
         private void StressStopped() { stressStopped = true; }

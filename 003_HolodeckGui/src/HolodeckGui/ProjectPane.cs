@@ -229,6 +229,9 @@ namespace HolodeckGui
 		/// </summary>
 		private void OnSelect(object sender, System.Windows.Forms.TreeViewEventArgs e)
 		{
+			// The tree raises a selection with no node after the selected node was removed during a right click.
+			if (e.Node == null)
+				return;
 			UIData.DisplayableDataNode dataNode = e.Node.Tag as UIData.DisplayableDataNode;
 
 			ignoreFocusChange = true;
