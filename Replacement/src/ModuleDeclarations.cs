@@ -1,5 +1,5 @@
-// Declarations that the decompiled native half in Module.cs needs in order to compile
-// (design.md section 6). Nothing here is called: the types only give the extern members and the
+// Declarations that the decompiled native half in Module.cs needs in order to compile.
+// Nothing here is called: the types only give the extern members and the
 // 32-bit pointer helpers something to point at. Types used only through pointers are opaque; a
 // Size is given where Module.cs or the 32-bit Windows headers fix it. Types whose fields Module.cs
 // reads or writes declare exactly those fields.
