@@ -243,11 +243,7 @@ namespace UIData
 		{
 			get
 			{
-				// The field already has this type, so the cast can never fail, and the getter
-				// returns whatever was stored, null included.
-				NetworkCorruptionUISettings result = this.uiSettings as NetworkCorruptionUISettings;
-
-				return result;
+				return uiSettings;
 			}
 			set
 			{
