@@ -194,9 +194,7 @@ namespace HolodeckGui
 		private void LayoutChanged(object sender, System.Windows.Forms.LayoutEventArgs e) 
 		{
 			// Make treeView as big as the pane is
-			Size s = Size;
-
-			projectTreeView.Size = s;
+			projectTreeView.Size = Size;
 		}
 		#endregion
 
@@ -836,8 +834,8 @@ namespace HolodeckGui
 			TreeNode results = resultsList[0] as TreeNode;
 			if(results == null)
 				return;
-			results.ImageIndex = 0;
-			results.SelectedImageIndex = 0;
+			results.ImageIndex = (int)UIData.NodeType.Process;
+			results.SelectedImageIndex = (int)UIData.NodeType.Process;
 			pausedProcessTable.Remove(processID);
 		}
 
