@@ -1,6 +1,7 @@
-// Stand-in for the third-party wizard and docking library, written from its callers in parts 001,
-// 003 and 006: a wizard that shows its pages one at a time with Back, Next, Finish and Cancel.
-// Of the Docking and Common namespaces the callers only import the names.
+// Stand-in for the third-party wizard and docking library, written from its callers in
+// CustomTestProjectGenerator, HolodeckGui and AddNewIntercepts: a wizard that shows its pages one
+// at a time with Back, Next, Finish and Cancel. Of the Docking and Common namespaces the callers
+// only import the names.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 // Stand-in for the native engine that starts and controls the process under test (the CHeatApp
-// functions that part 004's Module.cs declares). It does not inject anything into the process: it
+// functions that Replacement's Module.cs declares). It does not inject anything into the process: it
 // starts it as a plain child process, pauses, resumes and terminates it, and reports when it ends.
 // The network corruption faults set for the process it only records.
 using System;

@@ -1,5 +1,5 @@
 // Stand-in for the native registration library (the registration manager and key check that
-// part 003's Module.cs declares). That library can't be had, so this copy is never registered: it
+// HolodeckGui's Module.cs declares). That library can't be had, so this copy is never registered: it
 // records the date of the first start and counts the days of the trial from it. No key is made,
 // read or accepted.
 using System;
