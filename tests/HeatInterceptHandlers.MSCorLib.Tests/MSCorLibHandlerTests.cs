@@ -6,7 +6,7 @@ using Xunit;
 
 namespace HeatInterceptHandlers.MSCorLib.Tests
 {
-    // Calls part 005's handlers the way the interception engine would (example/Host.cs): the
+    // Calls the mscorlib handlers the way the interception engine would (example/Host.cs): the
     // handler is found by [InterceptTypeName] and the member's name, and given a
     // MethodInterceptInfo for the original member. Tests come from the REPLACEMENT_TESTS_FILE file.
     // All facts are in one class so they never run in parallel with each other's settings file.
@@ -100,7 +100,7 @@ namespace HeatInterceptHandlers.MSCorLib.Tests
             Assert.Throws<FileNotFoundException>(() => Call(ctor, null, Path.Combine(dir, "missing.txt")));
         }
 
-        // The signature string of TripleDES.IsWeakKey now carries its parameter list, so a test
+        // The signature string of TripleDES.IsWeakKey carries its parameter list, so a test
         // set for it is found.
         [Fact]
         public void TripleDESIsWeakKey_TestIsFoundBySignature()
