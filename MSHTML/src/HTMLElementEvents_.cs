@@ -158,8 +158,8 @@ namespace MSHTML
     public delegate void HTMLElementEvents_onmouseoverEventHandler();
 
     /// <summary>
-    /// This set stops at mouseup. It declares no mousewheel, move, page, paste, property, resize,
-    /// row, scroll or selectstart shapes, so handlers for those events need the detailed form.
+    /// This file stops at mouseup. The rest of the set, mousewheel through selectstart, is declared
+    /// one delegate per file in HTMLElementEvents_on*EventHandler.cs.
     /// </summary>
     [ComVisible(false)]
     public delegate void HTMLElementEvents_onmouseupEventHandler();
