@@ -52,12 +52,12 @@ namespace HeatInterceptHandlers
 				// an earlier run.
 				exception = null;
 			}
-			catch (Exception IoException)
+			catch (Exception ex)
 			{
 				// On failure the exception is handed back instead of thrown, so native
 				// interception is still switched off before returning.
 				retValue = null;
-				exception = IoException;
+				exception = ex;
 
 				Interception.DisableInterceptionInCurrentThread ();
 
@@ -96,10 +96,10 @@ namespace HeatInterceptHandlers
 				retValue = null;
 				exception = null;
 			}
-			catch (Exception IoException)
+			catch (Exception ex)
 			{
 				retValue = null;
-				exception = IoException;
+				exception = ex;
 
 				DotNetReplacementLibrary.DisableNativeInterception ();
 			}

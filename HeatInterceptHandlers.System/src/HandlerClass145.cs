@@ -24,7 +24,7 @@ namespace HeatInterceptHandlers
         private static bool CallerMethod1195(object[] paramObjs, ref object retValue, ref Exception exception)
         {
             // Only the intercept info is expected; any other count returns false without invoking
-            // the constructor, leaving paramsForCall empty.
+            // the constructor.
             if (paramObjs.Length != 1) return false;
             object[] paramsForCall = new object[paramObjs.Length - 1];
             Array.Copy(paramObjs, 1, paramsForCall, 0, paramObjs.Length - 1);
@@ -37,9 +37,9 @@ namespace HeatInterceptHandlers
                 DotNetReplacementLibrary.DisableNativeInterception();
                 retValue = null; exception = null;
             }
-            catch (Exception ecp)
+            catch (Exception ex)
             {
-                retValue = null; exception = ecp;
+                retValue = null; exception = ex;
                 // Interception is switched off again on the failure path too, so the caller always
                 // regains control with native interception disabled, matching what it set before
                 // the tests ran.
