@@ -202,8 +202,7 @@ namespace HeatInterceptHandlers
                 HeatDotNet.Interception.BeginForceOriginalCode();
                 HeatDotNet.MethodInterceptInfo methodIntercept = ((HeatDotNet.MethodInterceptInfo)paramObjs[0]);
 
-                // The cast to object changes nothing, and the result is stored as returned.
-                retValue = (object)methodIntercept.Invoke(newParameters);
+                retValue = methodIntercept.Invoke(newParameters);
 
                 HeatDotNet.Interception.DisableInterceptionInCurrentThread();
                 DotNetReplacementLibrary.DisableNativeInterception();
