@@ -4,8 +4,6 @@ using System.Globalization;
 using System.ComponentModel.Design;
 using System.Resources;
 using System.ComponentModel.Design.Serialization;
-using System.ComponentModel.Design;
-using System.Resources;
 
 namespace HeatInterceptHandlers {
 	using OriginalMethodCaller = Replacement.OriginalMethodCaller;
